@@ -27,9 +27,8 @@ namespace TimeRegistrationAdmin
                     noProcesses++;
                 }
             }
-            // The prompt appears only when more than two other copies are found; one or two other
-            // copies start the login screen without asking.
-            if (noProcesses > 2)
+            // The prompt appears as soon as another copy is found.
+            if (noProcesses > 0)
             {
                 if (MessageBox.Show("Er is reeds een andere instantie van Time Your Retail beheer actief\n\nWilt u deze afsluiten?", "Afsluiten", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {

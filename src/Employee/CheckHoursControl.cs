@@ -152,8 +152,7 @@ namespace TimeRegistrationAdmin.Employee
                 this.timeForTimeHours += TotalSickHours;
                 this.timeForTimeHours += TotalEducationHours;
 
-                // For these employees a balance below SumTimeforTimeAfter shows "0". The field
-                // keeps the computed value until the box is left.
+                // For these employees a balance below SumTimeforTimeAfter is 0.
                 if (!Employee.NotUseTimeForTime)
                 {
                     this.timeForTimeTextbox.Text = this.timeForTimeHours.ToString("0.##");
@@ -166,6 +165,7 @@ namespace TimeRegistrationAdmin.Employee
                     }
                     else
                     {
+                        this.timeForTimeHours = 0;
                         this.timeForTimeTextbox.Text = "0";
                     }
                 }

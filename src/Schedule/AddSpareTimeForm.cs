@@ -616,9 +616,9 @@ namespace TimeRegistrationAdmin.Schedule
 
                     foreach (ListViewItem item in daysListView.Items)
                     {
-                        // This takes the first row whose branch text does not contain "0". Rows
-                        // stored with "0" get this branch below.
-                        if (!item.SubItems[2].Text.Contains(braIdOfFirstItem))
+                        // This takes the first row whose branch is not "0". Rows stored with
+                        // "0" get this branch below.
+                        if (item.SubItems[2].Text != braIdOfFirstItem)
                         {
                             braIdOfFirstItem = item.SubItems[2].Text;
                             break;
@@ -661,8 +661,8 @@ namespace TimeRegistrationAdmin.Schedule
                         if (buildScheduleItem.ExceptionHours > 0 || saveAllHours)
                         {
                             var conflictItems = Server.FindConflictItemsByEmployee(comboBoxItem.Key,
-                                                                                   itemStartDate,
-                                                                                   itemEndDate);
+                                                                                   buildScheduleItem.StartDate,
+                                                                                   buildScheduleItem.EndDate);
 
                             if (conflictItems.Length == 0)
                             {

@@ -53,11 +53,10 @@ namespace TimeRegistrationAdmin.Schedule
                 //day beyond the last week the last year
                 actYear = yyyy - 1;
                 //count the number of weeks that year to be shure you have the right week number
-                if (w1day == 5 || (w1day == 6 && w1day > 4))
+                if (w1day == 5 || (w1day == 6 && IsLeapYear(yyyy - 1)))
                 {
-                    // Week 53 is chosen only when 1 January is a Friday; a Saturday start also
-                    // lands here only when the previous year was a leap year, which is not
-                    // checked.
+                    // Week 53 is chosen when 1 January is a Friday, or a Saturday after a leap
+                    // year.
                     weekNumber = 53;
                 }
                 else

@@ -64,6 +64,7 @@ namespace TimeRegistrationAdmin.Schedule
             loadingLabelLabel.Visible = true;
 
             // The week box offers weeks 1 to 52.
+            weekComboBox.Items.Clear();
             for (int w = 1; w < 53; w++)
             {
                 weekComboBox.Items.Add(w.ToString());                
@@ -141,6 +142,7 @@ namespace TimeRegistrationAdmin.Schedule
             {
                 oldEmployee = ((ComboBoxItem)employeeComboBox.SelectedItem).Key;
             }
+            employeeComboBox.Items.Clear();
             CompactEmployee[] employees = Server.GetCompactEmployees();
 
             availabilityControl1.Employees = employees.ToList();
@@ -295,7 +297,7 @@ namespace TimeRegistrationAdmin.Schedule
         private void ShowMonthView()
         {
             SetMonthDate();
-            if (viewControl.View == ScheduleViewType.BranchAndEmployee)
+            if (viewControl.View == ScheduleViewType.BranchAndEmployee || viewControl.View == ScheduleViewType.BranchWeek)
             {
                 viewControl.View = ScheduleViewType.BranchMonth;
             }
@@ -303,7 +305,7 @@ namespace TimeRegistrationAdmin.Schedule
             if ( selectedBranch.Key.Contains("AllBranches"))
             {
                 // deselecteer
-                branchComboBox.SelectedItem = branchComboBox.Items[0];
+                branchComboBox.SelectedItem = branchComboBox.Items[1];
             }
             LoadScheduleData();
         }
@@ -1121,9 +1123,9 @@ namespace TimeRegistrationAdmin.Schedule
                             }
                             else
                             {
-                                // The branch name is looked up in the branches list, which for
-                                // users with their own branches holds only those branches.
-                                ti.Text = ti.BranchId + " " + branches.Find(match2 = delegate(BranchRow x) { return x.BraId == ti.BranchId; }).BraName;
+                                // The branch name is looked up in AllBranches, which holds
+                                // every branch.
+                                ti.Text = ti.BranchId + " " + AllBranches.Find(match2 = delegate(BranchRow x) { return x.BraId == ti.BranchId; }).BraName;
                             }
                         }
                         ti.ItemColor = System.Drawing.Brushes.DarkGray;
@@ -1606,7 +1608,7 @@ namespace TimeRegistrationAdmin.Schedule
             ComboBoxItem cbi = (ComboBoxItem)branchComboBox.SelectedItem;
             // Only the week-type views are rebuilt as stacked branch panels; the month, leave and
             // total views reload through LoadScheduleData.
-            if (cbi.Key.Contains("AllBranches") && viewControl.View != ScheduleViewType.BranchMonth && viewControl.View != ScheduleViewType.Sparetime && viewControl.View != ScheduleViewType.BranchAndEmployee)
+            if (cbi.Key.Contains("AllBranches") && viewControl.View != ScheduleViewType.BranchMonth && viewControl.View != ScheduleViewType.EmployeeMonth && viewControl.View != ScheduleViewType.Sparetime && viewControl.View != ScheduleViewType.BranchAndEmployee)
             {   
                 LoadBranchesWeekView();
             }
@@ -1643,7 +1645,7 @@ namespace TimeRegistrationAdmin.Schedule
             }
 
             ComboBoxItem cbi = (ComboBoxItem)branchComboBox.SelectedItem;
-            if (cbi.Key.Contains("AllBranches") && viewControl.View != ScheduleViewType.BranchMonth && viewControl.View != ScheduleViewType.Sparetime && viewControl.View != ScheduleViewType.BranchAndEmployee)
+            if (cbi.Key.Contains("AllBranches") && viewControl.View != ScheduleViewType.BranchMonth && viewControl.View != ScheduleViewType.EmployeeMonth && viewControl.View != ScheduleViewType.Sparetime && viewControl.View != ScheduleViewType.BranchAndEmployee)
             {
                 LoadBranchesWeekView();
             }
@@ -1700,7 +1702,7 @@ namespace TimeRegistrationAdmin.Schedule
             else if (viewControl.View == ScheduleViewType.Sparetime)
             {
                 panelPrint.LandScape = true;
-                
+                panelPrint.AddControl(viewControl);
             }
             else if (viewControl.View == ScheduleViewType.BranchMonth)
             {
@@ -1723,7 +1725,7 @@ namespace TimeRegistrationAdmin.Schedule
                     vc.EmployeeItems = viewControl.EmployeeItems;
                     p.Controls.Add(vc);                    
                     vc.ViewStart = viewControl.ViewStart.AddDays(i);
-                    vc.ViewEnd = vc.ViewStart.AddDays(6);
+                    vc.ViewEnd = vc.ViewStart.AddDays(6).AddHours(23).AddMinutes(59).AddSeconds(59);
                     vc.View = ScheduleViewType.BranchWeek;
                     vc.BranchTitle = viewControl.BranchTitle;
                     vc.SizeChanged+=new EventHandler(vc_SizeChanged);
@@ -1789,11 +1791,10 @@ namespace TimeRegistrationAdmin.Schedule
                 SetWeekView();
             }
 
-            // AddWeeks in GetFirstDayOfWeek moves weekNumber weeks past 1 January and then back to
-            // the culture's first weekday. That lands one week too late, so 7 days are taken off.
+            // GetFirstDayOfWeek gives the first day of the chosen ISO week.
             // ViewEnd is start + 7 days, at midnight. SetWeekView above only switches a non-week
             // view to BranchWeek; its dates are overwritten here.
-            viewControl.ViewStart = GetFirstDayOfWeek(int.Parse(yearComboBox.Text), int.Parse(weekComboBox.Text)).AddDays(-7);
+            viewControl.ViewStart = GetFirstDayOfWeek(int.Parse(yearComboBox.Text), int.Parse(weekComboBox.Text));
             viewControl.ViewEnd = viewControl.ViewStart.AddDays(7);
 
             ComboBoxItem cbi = (ComboBoxItem)branchComboBox.SelectedItem;
@@ -1813,14 +1814,14 @@ namespace TimeRegistrationAdmin.Schedule
         }
 
         /// <summary>
-        /// Walks back from 1 January + weekNumber weeks to the culture's FirstDayOfWeek. That is at
-        /// most 6 steps, because every weekday recurs within 7 days.
+        /// Walks back from 4 January (always in week 1) + weekNumber - 1 weeks to the culture's
+        /// FirstDayOfWeek. That is at most 6 steps, because every weekday recurs within 7 days.
         /// </summary>
         public DateTime GetFirstDayOfWeek(int year, int weekNumber, CultureInfo culture)
         {
             Calendar calendar = culture.Calendar;
-            DateTime firstOfYear = new DateTime(year, 1, 1, calendar);
-            DateTime targetDay = calendar.AddWeeks(firstOfYear, weekNumber);
+            DateTime firstOfYear = new DateTime(year, 1, 4, calendar);
+            DateTime targetDay = calendar.AddWeeks(firstOfYear, weekNumber - 1);
             // The empty loop body is intended: the step happens in the loop header.
             for (DayOfWeek firstDay = culture.DateTimeFormat.FirstDayOfWeek; targetDay.DayOfWeek != firstDay; targetDay = targetDay.AddDays(-1)) ;
             return targetDay;

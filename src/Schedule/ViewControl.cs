@@ -490,9 +490,8 @@ namespace TimeRegistrationAdmin.Schedule
                                 item.TimeItemsHash.Add(i, new List<TimeItem>());
                             }
 
-                            // Matches on a substring of EmpId, not equality. The first employee
-                            // whose EmpId contains the id is used.
-                            EmployeeItem employee = EmployeeItems.Find(delegate(EmployeeItem e) { return e.EmpId.Contains(timeItem.EmployeeId); });
+                            // Matches the EmpId exactly.
+                            EmployeeItem employee = EmployeeItems.Find(delegate(EmployeeItem e) { return e.EmpId == timeItem.EmployeeId; });
                             if (employee != null)
                             {
                                 item.EmployeeName = (employee.LastName + ", " + employee.FirstName + " " + employee.MiddleName).Trim();

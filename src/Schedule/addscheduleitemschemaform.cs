@@ -284,9 +284,9 @@ namespace TimeRegistrationAdmin.Schedule
 
         private void SetSchemaSelectList()
         {
-            // Week 1 is the week holding January 1, with weeks starting on Monday. Its parity
-            // picks the even or odd schema below.
-            this.week = CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(this.dateTimePicker.Value, CalendarWeekRule.FirstDay, DayOfWeek.Monday);
+            // The ISO week of the Monday shown, as the roster uses. Its parity picks the even or
+            // odd schema below.
+            this.week = DateEx.ISOWeekNumber(this.dateTimePicker.Value);
             this.weekLabel.Text = "week: " + this.week;
             this.schemaComboBox.Items.Clear();
             foreach (ScheduleBranchSchema schema in this.schemas)
