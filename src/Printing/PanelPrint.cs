@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 
 namespace TimeRegistrationAdmin.Printing
@@ -30,9 +31,45 @@ namespace TimeRegistrationAdmin.Printing
         public void AddControl(Control pnl)
         {
             Bitmap b = new Bitmap(pnl.Width, pnl.Height);
-            pnl.DrawToBitmap(b, new Rectangle(0,0,pnl.Width, pnl.Height));
+            // Mono's DrawToBitmap paints only the control itself, not its children (the roster
+            // tiles, day headers and names), so the control and its children are painted here.
+            using (Graphics g = Graphics.FromImage(b))
+            {
+                ControlPainter.Paint(pnl, g);
+            }
             pnl.Refresh();
             images.Add(b);
+        }
+
+        /// <summary>
+        /// Paints a control and, on top of it, its visible children, each at its own place.
+        /// InvokePaint is protected, hence the derived class.
+        /// </summary>
+        private class ControlPainter : Control
+        {
+            private static readonly ControlPainter painter = new ControlPainter();
+
+            public static void Paint(Control control, Graphics g)
+            {
+                GraphicsState state = g.Save();
+                g.IntersectClip(new Rectangle(0, 0, control.Width, control.Height));
+                PaintEventArgs e = new PaintEventArgs(g, new Rectangle(0, 0, control.Width, control.Height));
+                painter.InvokePaintBackground(control, e);
+                painter.InvokePaint(control, e);
+                // The last child in the collection is the bottom one.
+                for (int i = control.Controls.Count - 1; i >= 0; i--)
+                {
+                    Control child = control.Controls[i];
+                    if (child.Visible)
+                    {
+                        GraphicsState childState = g.Save();
+                        g.TranslateTransform(child.Left, child.Top);
+                        Paint(child, g);
+                        g.Restore(childState);
+                    }
+                }
+                g.Restore(state);
+            }
         }
 
         public void AddBitMap(Bitmap b)
@@ -83,7 +120,13 @@ namespace TimeRegistrationAdmin.Printing
                 
                 // The top > pageTop check always lets the first image on a page be drawn, even
                 // when it is taller than the page, so paging always moves forward.
-                if (top > pageTop && (top + faktor) > document.PrinterSettings.DefaultPageSettings.PrintableArea.Height)
+                // Mono leaves PrintableArea empty; the page's own height is used then.
+                float pageHeight = document.PrinterSettings.DefaultPageSettings.PrintableArea.Height;
+                if (pageHeight == 0)
+                {
+                    pageHeight = e.PageBounds.Height;
+                }
+                if (top > pageTop && (top + faktor) > pageHeight)
                 {
                     e.HasMorePages = true;
                     return;
