@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using TimeRegistrationAdmin.Common;
@@ -71,13 +70,13 @@ namespace TimeRegistrationAdmin.Schedule
 
         /// <summary>
         /// Lists every branch with the schema used for the chosen week: "even week" or
-        /// "oneven week" by the week's parity (as AddScheduleItemSchemaForm counts weeks),
+        /// "oneven week" by the parity of the ISO week (as AddScheduleItemSchemaForm counts weeks),
         /// otherwise the branch's first schema. Branches without a schema are listed without one
         /// and get nothing.
         /// </summary>
         private void ShowBranchSchemas()
         {
-            int week = CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(dateTimePicker.Value, CalendarWeekRule.FirstDay, DayOfWeek.Monday);
+            int week = DateEx.ISOWeekNumber(dateTimePicker.Value);
             weekLabel.Text = "week: " + week;
 
             branchListView.Items.Clear();
