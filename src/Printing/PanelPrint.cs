@@ -35,7 +35,7 @@ namespace TimeRegistrationAdmin.Printing
             // tiles, day headers and names), so the control and its children are painted here.
             using (Graphics g = Graphics.FromImage(b))
             {
-                ControlPainter.Paint(pnl, g);
+                ControlPainter.PaintWithChildren(pnl, g);
             }
             pnl.Refresh();
             images.Add(b);
@@ -49,7 +49,7 @@ namespace TimeRegistrationAdmin.Printing
         {
             private static readonly ControlPainter painter = new ControlPainter();
 
-            public static void Paint(Control control, Graphics g)
+            public static void PaintWithChildren(Control control, Graphics g)
             {
                 GraphicsState state = g.Save();
                 g.IntersectClip(new Rectangle(0, 0, control.Width, control.Height));
@@ -64,7 +64,7 @@ namespace TimeRegistrationAdmin.Printing
                     {
                         GraphicsState childState = g.Save();
                         g.TranslateTransform(child.Left, child.Top);
-                        Paint(child, g);
+                        PaintWithChildren(child, g);
                         g.Restore(childState);
                     }
                 }
