@@ -249,13 +249,13 @@ namespace TimeRegistrationAdmin.Schedule
         {
             if (viewControl.View == ScheduleViewType.BranchMonth)
             {
-                if (DateTime.Now.DayOfWeek == DayOfWeek.Sunday)
+                if (DateTime.Today.DayOfWeek == DayOfWeek.Sunday)
                 {
-                    viewControl.ViewStart = DateTime.Now.AddDays(-6);
+                    viewControl.ViewStart = DateTime.Today.AddDays(-6);
                 }
                 else
                 {
-                    viewControl.ViewStart = DateTime.Now.AddDays(-(int)DateTime.Now.DayOfWeek).AddDays(1);
+                    viewControl.ViewStart = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek).AddDays(1);
                 }
             }
             else
@@ -855,6 +855,7 @@ namespace TimeRegistrationAdmin.Schedule
             loadingLabelLabel.Visible = true;
             ClearInfoPanel();
             infoPanel.Height = 75;
+            availabilityPanel.Height = 0;
 
             viewControl.Height = centerPanel.Height;
 
@@ -1792,10 +1793,10 @@ namespace TimeRegistrationAdmin.Schedule
             }
 
             // GetFirstDayOfWeek gives the first day of the chosen ISO week.
-            // ViewEnd is start + 7 days, at midnight. SetWeekView above only switches a non-week
-            // view to BranchWeek; its dates are overwritten here.
+            // ViewEnd is Sunday at 23:59:59, as in SetWeekView. SetWeekView above only switches a
+            // non-week view to BranchWeek; its dates are overwritten here.
             viewControl.ViewStart = GetFirstDayOfWeek(int.Parse(yearComboBox.Text), int.Parse(weekComboBox.Text));
-            viewControl.ViewEnd = viewControl.ViewStart.AddDays(7);
+            viewControl.ViewEnd = viewControl.ViewStart.AddDays(7).AddSeconds(-1);
 
             ComboBoxItem cbi = (ComboBoxItem)branchComboBox.SelectedItem;
             if (cbi.Key.Contains("AllBranches"))
