@@ -18,7 +18,6 @@ namespace TimeRegistrationAdmin.Controls
         private Color mouseHoverColor = Color.Silver;
         private Color rightColor = Color.DarkGray;
         private bool mouseOver;
-        private Form shortCutForm;
 
         public MenuButtom()
         {
@@ -89,32 +88,9 @@ namespace TimeRegistrationAdmin.Controls
         }
 
         /// <summary>
-        /// A key that clicks the button while its form is active; null for none.
+        /// Set by the designers; the button does not use it.
         /// </summary>
         public Keys? ShortCut { get; set; }
-
-        protected override void OnHandleCreated(EventArgs e)
-        {
-            base.OnHandleCreated(e);
-            if (ShortCut.HasValue && shortCutForm == null)
-            {
-                shortCutForm = FindForm();
-                if (shortCutForm != null)
-                {
-                    shortCutForm.KeyPreview = true;
-                    shortCutForm.KeyDown += ShortCutForm_KeyDown;
-                }
-            }
-        }
-
-        private void ShortCutForm_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (ShortCut.HasValue && e.KeyData == ShortCut.Value && Visible && Enabled)
-            {
-                e.Handled = true;
-                OnClick(EventArgs.Empty);
-            }
-        }
 
         protected override void OnMouseEnter(EventArgs e)
         {

@@ -54,7 +54,7 @@ namespace TimeRegistrationAdmin.Controls
         }
 
         /// <summary>
-        /// When false the button is drawn greyed and neither lights up nor raises IButtonClicked.
+        /// Set by the designers; the button does not use it.
         /// </summary>
         public bool Accessible
         {
@@ -62,8 +62,6 @@ namespace TimeRegistrationAdmin.Controls
             set
             {
                 accessible = value;
-                Cursor = value ? Cursors.Hand : Cursors.Default;
-                Invalidate();
             }
         }
 
@@ -98,7 +96,7 @@ namespace TimeRegistrationAdmin.Controls
             mouseOver = false;
             Invalidate();
             base.OnClick(e);
-            if (accessible && IButtonClicked != null)
+            if (IButtonClicked != null)
                 IButtonClicked(this);
         }
 
@@ -107,7 +105,7 @@ namespace TimeRegistrationAdmin.Controls
             base.OnPaint(e);
             var g = e.Graphics;
 
-            if (mouseOver && accessible)
+            if (mouseOver)
             {
                 var area = new Rectangle(0, 0, Width - 1, Height - 1);
                 using (var brush = new SolidBrush(Color.FromArgb(90, Color.White)))
@@ -128,17 +126,14 @@ namespace TimeRegistrationAdmin.Controls
             if (buttonImage != null)
             {
                 var imageArea = new Rectangle(x, (Height - imageSize) / 2, imageSize, imageSize);
-                if (accessible)
-                    g.DrawImage(buttonImage, imageArea);
-                else
-                    ControlPaint.DrawImageDisabled(g, buttonImage, imageArea.X, imageArea.Y, Color.Transparent);
+                g.DrawImage(buttonImage, imageArea);
                 x += imageSize + gap;
             }
 
             if (textSize.Width > 0)
             {
                 var textArea = new Rectangle(x, 0, Width - x, Height);
-                TextRenderer.DrawText(g, buttonText, Font, textArea, accessible ? ForeColor : SystemColors.GrayText,
+                TextRenderer.DrawText(g, buttonText, Font, textArea, ForeColor,
                                       TextFormatFlags.Left | TextFormatFlags.VerticalCenter |
                                       TextFormatFlags.NoPadding | TextFormatFlags.SingleLine);
             }

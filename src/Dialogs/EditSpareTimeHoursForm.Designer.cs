@@ -94,7 +94,7 @@ namespace TimeRegistrationAdmin.Dialogs
             this.cancelMenuButtom.MouseHoverColor = System.Drawing.Color.Silver;
             this.cancelMenuButtom.Name = "cancelMenuButtom";
             this.cancelMenuButtom.RightColor = System.Drawing.Color.DarkGray;
-            this.cancelMenuButtom.ShortCut = System.Windows.Forms.Keys.Escape;
+            this.cancelMenuButtom.ShortCut = null;
             this.cancelMenuButtom.Size = new System.Drawing.Size(140, 22);
             this.cancelMenuButtom.TabIndex = 2;
             this.cancelMenuButtom.Title = "Annuleren";
@@ -113,7 +113,7 @@ namespace TimeRegistrationAdmin.Dialogs
             this.okMenuButtom.MouseHoverColor = System.Drawing.Color.Silver;
             this.okMenuButtom.Name = "okMenuButtom";
             this.okMenuButtom.RightColor = System.Drawing.Color.DarkGray;
-            this.okMenuButtom.ShortCut = System.Windows.Forms.Keys.Enter;
+            this.okMenuButtom.ShortCut = null;
             this.okMenuButtom.Size = new System.Drawing.Size(140, 22);
             this.okMenuButtom.TabIndex = 1;
             this.okMenuButtom.Title = "OK";

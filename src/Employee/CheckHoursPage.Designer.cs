@@ -140,8 +140,8 @@ namespace TimeRegistrationAdmin.Employee
         private Controls.iButton processIButton;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Label label4;
-        public System.Windows.Forms.DateTimePicker weekDateTimePicker;
+        private System.Windows.Forms.DateTimePicker weekDateTimePicker;
         private System.Windows.Forms.Label weekLabel;
-        public System.Windows.Forms.Panel rowsPanel;
+        private System.Windows.Forms.Panel rowsPanel;
     }
 }

@@ -131,7 +131,7 @@ namespace TimeRegistrationAdmin.Statistics
         private Controls.iButton optionsIButton;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Label label4;
-        public System.Windows.Forms.ComboBox yearComboBox;
+        private System.Windows.Forms.ComboBox yearComboBox;
         private System.Windows.Forms.Panel chartPanel;
     }
 }

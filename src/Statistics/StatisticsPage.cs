@@ -32,7 +32,7 @@ namespace TimeRegistrationAdmin.Statistics
         /// <summary>
         /// The options form, kept so the choices stay between openings.
         /// </summary>
-        public TypePropertieForm typePropertieForm = new TypePropertieForm();
+        private TypePropertieForm typePropertieForm = new TypePropertieForm();
 
         public StatisticsPage()
         {

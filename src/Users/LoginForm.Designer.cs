@@ -138,7 +138,7 @@ namespace TimeRegistrationAdmin.Users
             this.titelLabel.Name = "titelLabel";
             this.titelLabel.Size = new System.Drawing.Size(378, 31);
             this.titelLabel.TabIndex = 6;
-            this.titelLabel.Text = "Time Your Retail beheer";
+            this.titelLabel.Text = "TimeRegistrationAdmin";
             this.titelLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // panel4
@@ -193,7 +193,7 @@ namespace TimeRegistrationAdmin.Users
             this.MinimizeBox = false;
             this.Name = "LoginForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Time Your Retail beheer - Inloggen";
+            this.Text = "TimeRegistrationAdmin - Inloggen";
             this.panel5.ResumeLayout(false);
             this.panel5.PerformLayout();
             this.ResumeLayout(false);
@@ -205,9 +205,9 @@ namespace TimeRegistrationAdmin.Users
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.Label titelLabel;
         private System.Windows.Forms.Label label1;
-        public System.Windows.Forms.TextBox userNameTextBox;
+        private System.Windows.Forms.TextBox userNameTextBox;
         private System.Windows.Forms.Label label2;
-        public System.Windows.Forms.TextBox passwordTextBox;
+        private System.Windows.Forms.TextBox passwordTextBox;
         private Controls.MenuButtom loginMenuButtom;
         private Controls.MenuButtom cancelMenuButtom;
         private System.Windows.Forms.Panel panel4;

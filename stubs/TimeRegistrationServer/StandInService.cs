@@ -228,20 +228,12 @@ namespace TimeRegistrationServer
 
         // ---- schedule changes ----
 
-        /// <summary>A null or unknown id adds the item under a new id; a known id replaces that item.</summary>
+        /// <summary>Adds the item under a new id.</summary>
         public AddScheduleItemResponse AddScheduleItem(AddScheduleItemRequest request)
         {
             ScheduleItem item = StoredCopy(request.Body.item);
-            int index = item.ScheduleItemId == null ? -1 : store.ScheduleItems.FindIndex(i => i.ScheduleItemId == item.ScheduleItemId);
-            if (index >= 0)
-            {
-                store.ScheduleItems[index] = item;
-            }
-            else
-            {
-                item.ScheduleItemId = store.NewScheduleItemId();
-                store.ScheduleItems.Add(item);
-            }
+            item.ScheduleItemId = store.NewScheduleItemId();
+            store.ScheduleItems.Add(item);
             return new AddScheduleItemResponse { Body = new AddScheduleItemResponseBody { AddScheduleItemResult = item.ScheduleItemId } };
         }
 
