@@ -7,8 +7,8 @@
 //       ...
 //   }
 //
-// Start() copies tests/data/test-data.xml (its top comment describes the seeded data) into a new
-// temp folder and hosts the stand-in in-process on a free localhost port. Every server starts from
+// Start() copies the stand-in's own stubs/TimeRegistrationServer/data.xml (its top comment describes
+// the seeded data) into a new temp folder and hosts the stand-in in-process on a free localhost port. Every server starts from
 // the seeded data; mails land as text files in OutboxPath. Dispose stops it and removes the folder.
 //
 // Code that builds its own client with `new TimeRegistrationServiceSoapClient()` (the LoginForm)
@@ -61,8 +61,8 @@ namespace TimeRegistrationAdmin.Tests
             WindowsFormsSynchronizationContext.AutoInstall = false;
             string folder = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            string dataFile = Path.Combine(folder, "test-data.xml");
-            File.Copy(Path.Combine(SourceFolder(), "data", "test-data.xml"), dataFile);
+            string dataFile = Path.Combine(folder, "data.xml");
+            File.Copy(Path.Combine(SourceFolder(), "..", "stubs", "TimeRegistrationServer", "data.xml"), dataFile);
 
             string address = "http://localhost:" + FreePort() + "/TimeRegistrationService.asmx";
             ServiceHost host = TimeRegistrationServer.Program.Start(address, dataFile);
@@ -185,7 +185,7 @@ namespace TimeRegistrationAdmin.Tests
             return port;
         }
 
-        /// <summary>The tests folder of the source tree (the test data is read from there).</summary>
+        /// <summary>The tests folder of the source tree.</summary>
         private static string SourceFolder([CallerFilePath] string thisFile = "")
         {
             return Path.GetDirectoryName(thisFile);

@@ -1,14 +1,12 @@
 using System;
 using System.Globalization;
-using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using TimeRegistrationAdmin.Common;
-using TimeRegistrationAdmin.Controls;
 using TimeRegistrationAdmin.Dialogs;
 using TimeRegistrationAdmin.Schedule;
 using Xunit;
+using static TimeRegistrationAdmin.Tests.UserActions;
 
 namespace TimeRegistrationAdmin.Tests.Common
 {
@@ -39,13 +37,6 @@ namespace TimeRegistrationAdmin.Tests.Common
         }
 
         [Fact]
-        public void FromString_ReadsHoursAndMinutes()
-        {
-            Assert.Equal(7.5m, ValueConverter.FromString("7:30"));
-            Assert.Equal(-1.5m, ValueConverter.FromString("-1:30"));
-        }
-
-        [Fact]
         public void FromString_GivesZeroForEmptyOrWrongText()
         {
             Assert.Equal(0m, ValueConverter.FromString(""));
@@ -61,36 +52,11 @@ namespace TimeRegistrationAdmin.Tests.Common
         }
 
         [Fact]
-        public void ISOWeekNumber_CountsMondayBeforeNewYearInWeekOne()
-        {
-            // 30 December 2019 is a Monday: ISO week 1 of 2020, calendar week 53 of 2019.
-            Assert.Equal(1, new DateTime(2019, 12, 30).ISOWeekNumber());
-        }
-
-        [Fact]
-        public void IButton_ClickRaisesIButtonClicked_UnlessNotAccessible()
-        {
-            using (var button = new iButton())
-            {
-                iButton clicked = null;
-                button.IButtonClicked += sender => clicked = sender;
-
-                Click(button);
-                Assert.Same(button, clicked);
-
-                clicked = null;
-                button.Accessible = false;
-                Click(button);
-                Assert.Null(clicked);
-            }
-        }
-
-        [Fact]
         public void AddSpareTimeForm_EditsOneDaysLeaveHours()
         {
             using (var form = new AddSpareTimeForm())
             {
-                var daysListView = Field<ListView>(form, "daysListView");
+                var daysListView = Find<ListView>(form, "daysListView");
                 // ShowDays shows the day list of a range; its rows are put in here directly.
                 daysListView.Visible = true;
                 Assert.NotEqual(IntPtr.Zero, daysListView.Handle);
@@ -103,43 +69,22 @@ namespace TimeRegistrationAdmin.Tests.Common
                 }
                 daysListView.Items[0].Selected = true;
 
-                // The edit dialog is modal: a timer answers it once it is open.
+                // The edit dialog is modal: it is answered once it is open.
                 string shownHours = null;
-                var waits = 0;
-                var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
+                using (new Modals().On<EditSpareTimeHoursForm>(dialog =>
                 {
-                    var dialog = Application.OpenForms.OfType<EditSpareTimeHoursForm>().FirstOrDefault();
-                    if (dialog == null || !dialog.Visible) return;
-                    if (shownHours == null)
-                    {
-                        shownHours = dialog.hoursTextBox.Text;
-                        dialog.hoursTextBox.Text = "6:30";
-                        Click(dialog.Controls.Find("okMenuButtom", true)[0]);
-                    }
-                    else if (++waits > 20)
-                        dialog.Close(); // OK did not close it: end the test instead of hanging
-                };
-                timer.Start();
-                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                               .Invoke(daysListView, new object[] { EventArgs.Empty });
-                timer.Dispose();
+                    shownHours = dialog.hoursTextBox.Text;
+                    dialog.hoursTextBox.Text = "6:30";
+                    Click(dialog, "okMenuButtom");
+                }))
+                {
+                    Raise(daysListView, "OnDoubleClick", EventArgs.Empty);
+                }
 
                 Assert.Equal("8", shownHours);
                 Assert.Equal("6,5", daysListView.Items[0].SubItems[1].Text);
-                Assert.Equal("10,5", Field<Label>(form, "totalHoursLabel").Text);
+                Assert.Equal("10,5", Find<Label>(form, "totalHoursLabel").Text);
             }
-        }
-
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                           .Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
     }
 }

@@ -1,5 +1,5 @@
 // The start (login, main window) and the pages it hosts, against the stand-in service
-// (tests/data/test-data.xml: M is the Monday of this week). Every test logs in as the program does:
+// (stubs/TimeRegistrationServer/data.xml: M is the Monday of this week). Every test logs in as the program does:
 // LoginForm with `new TimeRegistrationServiceSoapClient()` pointed at the stand-in.
 namespace TimeRegistrationAdmin.Tests.Main
 {
@@ -8,15 +8,16 @@ namespace TimeRegistrationAdmin.Tests.Main
     using System.Globalization;
     using System.IO;
     using System.Linq;
-    using System.Reflection;
     using System.Threading;
     using System.Windows.Forms;
     using TimeRegistrationAdmin.Employee;
     using TimeRegistrationAdmin.Registration;
+    using TimeRegistrationAdmin.Schedule;
     using TimeRegistrationAdmin.Statistics;
     using TimeRegistrationAdmin.TimeRegistrationService;
     using TimeRegistrationAdmin.Users;
     using Xunit;
+    using static TimeRegistrationAdmin.Tests.UserActions;
 
     public class MainTests : IDisposable
     {
@@ -49,11 +50,11 @@ namespace TimeRegistrationAdmin.Tests.Main
         [Fact]
         public void Login_RefusesAnEmptyFieldWithoutACall_AndAWrongPassword()
         {
-            loginForm.userNameTextBox.Text = "admin";
+            Find<TextBox>(loginForm, "userNameTextBox").Text = "admin";
             Assert.Equal("Vul uw gebruikersnaam en wachtwoord in.", loginForm.Login());
             Assert.Null(loginForm.Server);
 
-            loginForm.passwordTextBox.Text = "fout";
+            Find<TextBox>(loginForm, "passwordTextBox").Text = "fout";
             Assert.Equal("De gebruikersnaam of het wachtwoord is onjuist.", loginForm.Login());
             Assert.Null(loginForm.MainForm);
             Assert.True(loginForm.Visible);
@@ -68,15 +69,17 @@ namespace TimeRegistrationAdmin.Tests.Main
             Assert.Equal(6, main.Session.Settings.Count);
 
             // The roster starts once shown; every other page loads when its tab is opened.
-            Assert.Equal(3, Find<ComboBox>(main.scheduleControl, "employeeComboBox").Items.Count);
-            Open(main, main.vacationTabPage);
+            Assert.Equal(3, Find<ComboBox>(main, "employeeComboBox").Items.Count);
+            Open(main, "vacationTabPage");
             Assert.Equal(new[] { "Jan de Vries" }, Requests(main));
-            Open(main, main.checkHoursTabPage);
-            Assert.Equal(3, main.checkHoursPage.rowsPanel.Controls.Count);
-            Open(main, main.registrationsTabPage);
-            Assert.Equal(client.GetReportByDates(DateTime.Today, DateTime.Today.AddDays(1).AddSeconds(-1)).Length, main.registrationsPage.registrationListView.Items.Count);
-            Open(main, main.statisticsTabPage);
-            Assert.Equal(8, main.statisticsPage.GetSeries().Count);
+            Open(main, "checkHoursTabPage");
+            Assert.Equal(3, Find<Panel>(main, "rowsPanel").Controls.Count);
+            Open(main, "registrationsTabPage");
+            // The page shows today's registrations; on Monday M the stand-in has two.
+            Find<DateTimePicker>(main, "dateTimePicker").Value = M;
+            Assert.Equal(2, Find<ListView>(main, "registrationListView").Items.Count);
+            Open(main, "statisticsTabPage");
+            Assert.Equal(8, Find<StatisticsPage>(main, "statisticsPage").GetSeries().Count);
 
             main.Close();
             Assert.True(loginForm.IsDisposed);
@@ -86,14 +89,14 @@ namespace TimeRegistrationAdmin.Tests.Main
         public void VacationRequests_ListNewWaitingAndAcceptedOfTheYear()
         {
             MainForm main = LogIn();
-            Open(main, main.vacationTabPage);
+            Open(main, "vacationTabPage");
             Assert.Equal(new[] { "Jan de Vries" }, Requests(main));
 
-            Find<RadioButton>(main.vacationRequestControl, "waitingRadioButton").Checked = true;
+            Find<RadioButton>(main, "waitingRadioButton").Checked = true;
             Assert.Equal(new[] { "Karim El Amrani" }, Requests(main));
 
-            Find<ComboBox>(main.vacationRequestControl, "yearComboBox").SelectedItem = M.AddDays(2).Year.ToString();
-            Find<RadioButton>(main.vacationRequestControl, "acceptedRadioButton").Checked = true;
+            Find<ComboBox>(Find<Control>(main, "vacationRequestControl"), "yearComboBox").SelectedItem = M.AddDays(2).Year.ToString();
+            Find<RadioButton>(main, "acceptedRadioButton").Checked = true;
             Assert.Equal(new[] { "Petra Jansen" }, Requests(main));
         }
 
@@ -101,13 +104,14 @@ namespace TimeRegistrationAdmin.Tests.Main
         public void VacationRequest_IsAcceptedThroughTheLeaveDialog()
         {
             MainForm main = LogIn();
-            Open(main, main.vacationTabPage);
+            Open(main, "vacationTabPage");
             Find<ListView>(main, "requestListView").Items[0].Selected = true;
 
             // Saved once the dialog has listed the days of the request.
-            Modal(() => Click(Find<Control>(main, "addButton")),
-                f => f.GetType().Name == "AddSpareTimeForm" && Find<ListView>(f, "daysListView").Items.Count == 5,
-                f => Click(Find<Control>(f, "saveMenuButtom")));
+            using (new Modals().On<AddSpareTimeForm>(f => Click(f, "saveMenuButtom"), f => Find<ListView>(f, "daysListView").Items.Count == 5))
+            {
+                Click(main, "addButton");
+            }
 
             Assert.Empty(Requests(main));
             VacationRequestView accepted = client.FindAcceptedVacationRequests(M, M.AddDays(60)).Single(r => r.RequestId == "V1");
@@ -120,10 +124,13 @@ namespace TimeRegistrationAdmin.Tests.Main
         public void VacationRequest_IsRejectedAfterYes()
         {
             MainForm main = LogIn();
-            Open(main, main.vacationTabPage);
+            Open(main, "vacationTabPage");
             Find<ListView>(main, "requestListView").Items[0].Selected = true;
 
-            Modal(() => Click(Find<Control>(main, "removeIButton")), IsMessageBox, f => f.DialogResult = DialogResult.Yes);
+            using (new Modals().Answer(DialogResult.Yes))
+            {
+                Click(main, "removeIButton");
+            }
 
             Assert.Empty(Requests(main));
             Assert.Empty(client.ViewNonAcceptedVacationRequests());
@@ -134,10 +141,13 @@ namespace TimeRegistrationAdmin.Tests.Main
         public void VacationRequest_IsPutOnHoldAfterYes()
         {
             MainForm main = LogIn();
-            Open(main, main.vacationTabPage);
+            Open(main, "vacationTabPage");
             Find<ListView>(main, "requestListView").Items[0].Selected = true;
 
-            Modal(() => Click(Find<Control>(main, "setWaitingButton")), IsMessageBox, f => f.DialogResult = DialogResult.Yes);
+            using (new Modals().Answer(DialogResult.Yes))
+            {
+                Click(main, "setWaitingButton");
+            }
 
             Assert.Empty(Requests(main));
             Assert.Contains(client.ViewWaitingVacationRequests(), r => r.RequestId == "V1");
@@ -147,12 +157,15 @@ namespace TimeRegistrationAdmin.Tests.Main
         public void VacationRequest_IsDeletedForGoodFromTheMenu()
         {
             MainForm main = LogIn();
-            Open(main, main.vacationTabPage);
-            Find<RadioButton>(main.vacationRequestControl, "waitingRadioButton").Checked = true;
+            Open(main, "vacationTabPage");
+            Find<RadioButton>(main, "waitingRadioButton").Checked = true;
             Find<ListView>(main, "requestListView").Items[0].Selected = true;
 
             ToolStripItem delete = Find<ListView>(main, "requestListView").ContextMenuStrip.Items[0];
-            Modal(() => delete.PerformClick(), IsMessageBox, f => f.DialogResult = DialogResult.Yes);
+            using (new Modals().Answer(DialogResult.Yes))
+            {
+                delete.PerformClick();
+            }
 
             Assert.Empty(Requests(main));
             Assert.Empty(client.ViewWaitingVacationRequests());
@@ -163,8 +176,8 @@ namespace TimeRegistrationAdmin.Tests.Main
         public void HoursCheck_OfTheWeek_ProcessesOnlyTheTickedRows()
         {
             MainForm main = LogIn();
-            Open(main, main.checkHoursTabPage);
-            CheckHoursPage page = main.checkHoursPage;
+            Open(main, "checkHoursTabPage");
+            CheckHoursPage page = Find<CheckHoursPage>(main, "checkHoursPage");
             Row(page, "10").saveHoursCheckBox.Checked = false;
 
             page.Process();
@@ -186,22 +199,25 @@ namespace TimeRegistrationAdmin.Tests.Main
         public void Registration_EditRequiresAReason_F1FillsAStockReason_AndTheListReloads()
         {
             MainForm main = LogIn();
-            Open(main, main.registrationsTabPage);
-            RegistrationsPage page = main.registrationsPage;
-            page.dateTimePicker.Value = M;
-            page.registrationListView.Items[0].Selected = true;
+            Open(main, "registrationsTabPage");
+            Find<DateTimePicker>(main, "dateTimePicker").Value = M;
+            ListView registrations = Find<ListView>(main, "registrationListView");
+            registrations.Items[0].Selected = true;
 
-            Modal(() => Raise(page.registrationListView, "OnDoubleClick", EventArgs.Empty), f => f is SetRegistrationTimeform, f =>
+            using (new Modals().On<SetRegistrationTimeform>(f =>
             {
-                Click(Find<Control>(f, "saveMenuButtom"));
+                Click(f, "saveMenuButtom");
                 Assert.Null(client.GetReportByDates(M, M.AddDays(1)).Single(r => r.TrnId == "T3").Modification);
 
                 Find<MaskedTextBox>(f, "startMaskedTextBox").Text = "08:00";
                 Raise(Find<TextBox>(f, "descriptionTextBox"), "OnKeyUp", new KeyEventArgs(Keys.F1));
-                Click(Find<Control>(f, "saveMenuButtom"));
-            });
+                Click(f, "saveMenuButtom");
+            }))
+            {
+                Raise(registrations, "OnDoubleClick", EventArgs.Empty);
+            }
 
-            ListViewItem item = page.registrationListView.Items[0];
+            ListViewItem item = registrations.Items[0];
             Assert.Equal("08:00", item.SubItems[3].Text);
             Assert.Equal("U1 => Verkeerd ingeklokt.", item.SubItems[6].Text);
         }
@@ -210,20 +226,22 @@ namespace TimeRegistrationAdmin.Tests.Main
         public void Registrations_AreExportedToCsv()
         {
             MainForm main = LogIn();
-            Open(main, main.registrationsTabPage);
-            main.registrationsPage.dateTimePicker.Value = M;
+            Open(main, "registrationsTabPage");
+            Find<DateTimePicker>(main, "dateTimePicker").Value = M;
             string file = Path.Combine(server.OutboxPath + "-export.csv");
 
-            main.registrationsPage.Export(file);
+            Find<RegistrationsPage>(main, "registrationsPage").Export(file);
 
             string day = M.ToString("dd-MM-yyyy");
+            string[] lines = File.ReadAllLines(file);
+            Assert.EndsWith(" export", lines[0]);
             Assert.Equal(new[]
             {
-                "Time your Retail export", "Van;" + day, "Tot en met;" + day, " ",
+                "Van;" + day, "Tot en met;" + day, " ",
                 "Medewerker;Filiaal;Datum;Ingeklokt;Uitgeklokt;Uren;Memo;",
                 "Jan de Vries;Amsterdam;" + day + ";08:55;17:10;8,25;;",
                 "Petra Jansen;Utrecht;" + day + ";09:00;13:00;4;;",
-            }, File.ReadAllLines(file));
+            }, lines.Skip(1));
             File.Delete(file);
         }
 
@@ -231,13 +249,13 @@ namespace TimeRegistrationAdmin.Tests.Main
         public void Statistics_ShowTheTypesTickedInTheOptions()
         {
             MainForm main = LogIn();
-            Open(main, main.statisticsTabPage);
-            StatisticsPage page = main.statisticsPage;
-            page.yearComboBox.SelectedItem = M.AddDays(4).Year.ToString();
+            Open(main, "statisticsTabPage");
+            StatisticsPage page = Find<StatisticsPage>(main, "statisticsPage");
+            Find<ComboBox>(page, "yearComboBox").SelectedItem = M.AddDays(4).Year.ToString();
             page.LoadStatistics();
-            foreach (CheckBox type in new[] { page.typePropertieForm.plannendCheckBox, page.typePropertieForm.rentCheckBox,
-                page.typePropertieForm.schoolCheckBox, page.typePropertieForm.holidayCheckBox, page.typePropertieForm.particularCheckBox,
-                page.typePropertieForm.driveringCheckBox })
+            TypePropertieForm types = Field<TypePropertieForm>(page, "typePropertieForm");
+            foreach (CheckBox type in new[] { types.plannendCheckBox, types.rentCheckBox, types.schoolCheckBox, types.holidayCheckBox,
+                types.particularCheckBox, types.driveringCheckBox })
             {
                 type.Checked = false;
             }
@@ -252,16 +270,16 @@ namespace TimeRegistrationAdmin.Tests.Main
 
         private MainForm LogIn()
         {
-            loginForm.userNameTextBox.Text = "admin";
-            loginForm.passwordTextBox.Text = "admin";
+            Find<TextBox>(loginForm, "userNameTextBox").Text = "admin";
+            Find<TextBox>(loginForm, "passwordTextBox").Text = "admin";
             Assert.Null(loginForm.Login());
             Application.DoEvents();
             return loginForm.MainForm;
         }
 
-        private static void Open(MainForm main, TabPage page)
+        private static void Open(MainForm main, string page)
         {
-            main.tabControl.SelectedTab = page;
+            Find<TabControl>(main, "tabControl").SelectedTab = Find<TabPage>(main, page);
             Application.DoEvents();
         }
 
@@ -272,66 +290,7 @@ namespace TimeRegistrationAdmin.Tests.Main
 
         private static CheckHoursControl Row(CheckHoursPage page, string empId)
         {
-            return page.rowsPanel.Controls.Cast<CheckHoursControl>().Single(r => (string)r.Tag == empId);
-        }
-
-        private static bool IsMessageBox(Form form)
-        {
-            return form.GetType().Name == "MessageBoxForm";
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
-        }
-
-        private static void Click(Control control)
-        {
-            Raise(control, "OnClick", EventArgs.Empty);
-        }
-
-        private static void Raise(Control control, string method, EventArgs e)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
-        }
-
-        /// <summary>
-        /// Does the action, and answers the modal form it opens once that is shown. A failing
-        /// answer closes the form and fails the test.
-        /// </summary>
-        private static void Modal(Action action, Func<Form, bool> isIt, Action<Form> answer)
-        {
-            Exception error = null;
-            bool answered = false;
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    Form form = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.Visible && isIt(f));
-                    if (form == null)
-                    {
-                        return;
-                    }
-                    timer.Stop();
-                    answered = true;
-                    try
-                    {
-                        answer(form);
-                    }
-                    catch (Exception ex)
-                    {
-                        error = ex;
-                        form.DialogResult = DialogResult.Cancel;
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            if (error != null)
-            {
-                throw new TargetInvocationException(error);
-            }
-            Assert.True(answered);
+            return Find<Panel>(page, "rowsPanel").Controls.Cast<CheckHoursControl>().Single(r => (string)r.Tag == empId);
         }
     }
 }

@@ -1,14 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using TimeRegistrationAdmin.Common;
 using TimeRegistrationAdmin.Schedule;
+using TimeRegistrationAdmin.TimeRegistrationService;
 using Xunit;
+using static TimeRegistrationAdmin.Tests.UserActions;
 
 namespace TimeRegistrationAdmin.Tests.Schedule
 {
@@ -105,12 +107,81 @@ namespace TimeRegistrationAdmin.Tests.Schedule
         }
 
         [Fact]
+        public void BranchWeek_ThroughFiliaalThenWeek_ShowsAnEarlyMondayItem()
+        {
+            string early = server.CreateClient().AddScheduleItem(new ScheduleItem { BraId = "501", EmpId = "2", StartDate = M, EndDate = M.AddMinutes(1) }, "U1");
+            Select(control, "branchComboBox", "501");
+            Click(Find<Control>("branchViewiButton"));
+            Click(Find<Control>("weekiButton"));
+
+            ViewControl view = Find<ViewControl>("viewControl");
+            Assert.Equal(ScheduleViewType.BranchWeek, view.View);
+            Assert.Contains(early, Tiles(view).Keys);
+        }
+
+        [Fact]
+        public void AllBranchesWeek_AfterABranchWeekWithAvailabilities_ShowsNoAvailabilityStrip()
+        {
+            Choose(Find<ComboBox>("branchComboBox"), "Amsterdam");
+            Assert.Equal(100, Find<Panel>("availabilityPanel").Height);
+
+            Select(control, "branchComboBox", "AllBranches");
+            Raise(Find<ComboBox>("branchComboBox"), "OnDropDownClosed", EventArgs.Empty);
+
+            Assert.Equal(3, Find<Control>("branchesWeekPanel").Controls.Count);
+            Assert.Equal(0, Find<Panel>("availabilityPanel").Height);
+        }
+
+        [Fact]
+        public void DeleteWeek_PickedInTheWeekBox_KeepsTheNextMonday()
+        {
+            string nextMonday = server.CreateClient().AddScheduleItem(new ScheduleItem
+            {
+                BraId = "501", EmpId = "2", Type = 2, StartDate = M.AddDays(7), EndDate = M.AddDays(8).AddSeconds(-1), ExceptionHours = 8,
+            }, "U1");
+            ComboBox week = Find<ComboBox>("weekComboBox");
+            SelectMonthOf(M.AddDays(3));
+            week.Text = DateEx.ISOWeekNumber(M.AddDays(3)).ToString();
+            Raise(week, "OnDropDownClosed", EventArgs.Empty);
+            using (new Modals().Answer(DialogResult.Yes))
+            {
+                Click(Find<Control>("removeThisWeekiButton"));
+            }
+
+            TimeRegistrationServiceSoapClient client = server.CreateClient();
+            Assert.Empty(client.GetScheduleViewByDate(M, M.AddDays(7).AddSeconds(-1)));
+            Assert.Contains(client.GetScheduleViewByDate(M.AddDays(7), M.AddDays(8)), i => i.ScheduleItemId == nextMonday);
+        }
+
+        [Fact]
+        public void BranchWeek_IsPrinted()
+        {
+            Choose(Find<ComboBox>("branchComboBox"), "Amsterdam");
+            PreviewPrintController preview = new PreviewPrintController();
+            using (new Modals().On<Form>(f =>
+            {
+                ((PrintDialog)Field<CommonDialog>(f, "owner")).Document.PrintController = preview;
+                f.DialogResult = DialogResult.OK;
+            }, f => f.GetType().Name == "DialogForm"))
+            {
+                Click(Find<Control>("printiButton"));
+            }
+
+            // Petra's leave (S1009) is drawn in yellow-green on the page.
+            using (Bitmap page = new Bitmap(Assert.Single(preview.GetPreviewPageInfo()).Image))
+            {
+                int leave = Color.YellowGreen.ToArgb();
+                Assert.Contains(Enumerable.Range(0, page.Width * page.Height), p => page.GetPixel(p % page.Width, p / page.Width).ToArgb() == leave);
+            }
+        }
+
+        [Fact]
         public void AllBranchesWeek_FromTheWeekBox_StacksEveryBranch()
         {
             ComboBox week = Find<ComboBox>("weekComboBox");
             SelectMonthOf(M.AddDays(3));
             week.Text = DateEx.ISOWeekNumber(M.AddDays(3)).ToString();
-            Raise(week, "OnDropDownClosed");
+            Raise(week, "OnDropDownClosed", EventArgs.Empty);
 
             Control panels = Find<Control>("branchesWeekPanel");
             Assert.Equal(new[] { "501", "502", "503" }, panels.Controls.Cast<Control>().Select(p => p.Name));
@@ -126,7 +197,7 @@ namespace TimeRegistrationAdmin.Tests.Schedule
         {
             DateTime thursday = M.AddDays(3);
             SelectMonthOf(thursday);
-            Raise(Find<ComboBox>("monthComboBox"), "OnDropDownClosed");
+            Raise(Find<ComboBox>("monthComboBox"), "OnDropDownClosed", EventArgs.Empty);
 
             ViewControl view = Find<ViewControl>("viewControl");
             Assert.Equal(ScheduleViewType.BranchMonth, view.View);
@@ -173,6 +244,30 @@ namespace TimeRegistrationAdmin.Tests.Schedule
             Assert.All(tiles.Values, t => Assert.Contains(t.ScheduleItem.Type, new[] { 2, 3 }));
         }
 
+        [Fact]
+        public void LeaveOverview_PlansLeaveForARangeOfDays()
+        {
+            // Monday to Wednesday two weeks on, or a week later when that would span New Year.
+            DateTime first = M.AddDays(14).AddDays(M.AddDays(16).Year == M.AddDays(14).Year ? 0 : 7);
+            Click(Find<Control>("sparetimeiButton"));
+            using (new Modals().On<AddSpareTimeForm>(f =>
+            {
+                Select(f, "employeeComboBox", "1");
+                UserActions.Find<DateTimePicker>(f, "startDateTimePicker").Value = first;
+                UserActions.Find<DateTimePicker>(f, "endDateTimePicker").Value = first.AddDays(2);
+                Raise(UserActions.Find<DateTimePicker>(f, "endDateTimePicker"), "OnCloseUp", EventArgs.Empty);
+                Click(f, "saveMenuButtom");
+            }, f => f.Height >= 260))
+            {
+                Click(Find<Control>("addiButton"));
+            }
+
+            // Jan's default hours are 8 on Monday to Thursday: one leave item a day.
+            ScheduleItem[] leave = server.CreateClient().GetViewByEmployeeAndDates("1", first, first.AddDays(3).AddSeconds(-1));
+            Assert.Equal(new[] { first, first.AddDays(1), first.AddDays(2) }, leave.Select(i => i.StartDate));
+            Assert.All(leave, i => Assert.Equal(new[] { 2m, 8m }, new[] { i.Type, i.ExceptionHours }));
+        }
+
         /// <summary>Month and year boxes; a Thursday's month grid holds that whole week.</summary>
         private void SelectMonthOf(DateTime day)
         {
@@ -192,7 +287,7 @@ namespace TimeRegistrationAdmin.Tests.Schedule
 
         private T Find<T>(string name) where T : Control
         {
-            return (T)control.Controls.Find(name, true).Single();
+            return UserActions.Find<T>(control, name);
         }
 
         private static Dictionary<string, TimeItem> Tiles(ViewControl view)
@@ -200,22 +295,10 @@ namespace TimeRegistrationAdmin.Tests.Schedule
             return view.Controls.OfType<TimeItem>().ToDictionary(t => (string)t.Tag);
         }
 
-        /// <summary>A click as the mouse gives it: the control's own OnClick.</summary>
-        private static void Click(Control target)
-        {
-            Raise(target, "OnClick");
-        }
-
         private static void Choose(ComboBox box, string text)
         {
             box.SelectedIndex = box.FindStringExact(text);
-            Raise(box, "OnDropDownClosed");
-        }
-
-        private static void Raise(Control target, string method)
-        {
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null)
-                .Invoke(target, new object[] { EventArgs.Empty });
+            Raise(box, "OnDropDownClosed", EventArgs.Empty);
         }
     }
 }
