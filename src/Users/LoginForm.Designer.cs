@@ -90,7 +90,7 @@ namespace TimeRegistrationAdmin.Users
             this.loginMenuButtom.MouseHoverColor = System.Drawing.Color.Silver;
             this.loginMenuButtom.Name = "loginMenuButtom";
             this.loginMenuButtom.RightColor = System.Drawing.Color.DarkGray;
-            this.loginMenuButtom.ShortCut = System.Windows.Forms.Keys.Enter;
+            this.loginMenuButtom.ShortCut = null;
             this.loginMenuButtom.Size = new System.Drawing.Size(140, 22);
             this.loginMenuButtom.TabIndex = 4;
             this.loginMenuButtom.Title = "Inloggen";
