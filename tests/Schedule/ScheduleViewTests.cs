@@ -168,7 +168,7 @@ namespace TimeRegistrationAdmin.Tests.Schedule
             }
 
             // Petra's leave (S1009) is drawn in yellow-green on the page.
-            using (Bitmap page = new Bitmap(Assert.Single(preview.GetPreviewPageInfo()).Image))
+            using (Bitmap page = (Bitmap)Assert.Single(preview.GetPreviewPageInfo()).Image)
             {
                 int leave = Color.YellowGreen.ToArgb();
                 Assert.Contains(Enumerable.Range(0, page.Width * page.Height), p => page.GetPixel(p % page.Width, p / page.Width).ToArgb() == leave);
