@@ -37,7 +37,6 @@ namespace TimeRegistrationAdmin
             checkHoursPage.Server = Session.Server;
             registrationsPage.Session = Session;
             registrationsPage.Server = Session.Server;
-            statisticsPage.Session = Session;
             statisticsPage.Server = Session.Server;
         }
 

@@ -14,6 +14,11 @@ namespace TimeRegistrationAdmin
         [STAThread]
         static void Main()
         {
+            // Under Mono a service call made on a thread that holds the Windows Forms
+            // synchronization context now and then waits until its timeout. The program uses no
+            // context, so none is installed; this comes before the first control (a message box
+            // or the login form) is made.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             

@@ -13,7 +13,7 @@
 //
 // Code that builds its own client with `new TimeRegistrationServiceSoapClient()` (the LoginForm)
 // reads the endpoint from the test assembly's configuration: call server.UseAsDefaultEndpoint()
-// first. It writes the client endpoint (binding with the program's quotas, Address) into this
+// first. It writes the program's client settings (src/App.config) with Address into this
 // AppDomain's configuration file and reloads it, so clients made afterwards reach this server;
 // Dispose puts the file back as it was.
 namespace TimeRegistrationAdmin.Tests
@@ -45,6 +45,12 @@ namespace TimeRegistrationAdmin.Tests
             OutboxPath = Path.Combine(folder, "outbox");
         }
 
+        /// <summary>Monday of the current week: the stand-in moves its data's BaseMonday there.</summary>
+        public static DateTime Monday
+        {
+            get { return DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7)); }
+        }
+
         /// <summary>http://localhost:PORT/TimeRegistrationService.asmx</summary>
         public string Address { get; private set; }
 
@@ -53,7 +59,7 @@ namespace TimeRegistrationAdmin.Tests
 
         /// <summary>
         /// Also switches off the Windows Forms synchronization context for forms made afterwards,
-        /// as the program's LoginForm does: under Mono a service call made on a thread holding it
+        /// as the program's Main does: under Mono a service call made on a thread holding it
         /// now and then waits until its timeout. Start the server before making forms.
         /// </summary>
         public static StandInServer Start()
@@ -108,15 +114,10 @@ namespace TimeRegistrationAdmin.Tests
             {
                 root.RemoveChild(old);
             }
-            XmlDocumentFragment serviceModel = config.CreateDocumentFragment();
-            serviceModel.InnerXml =
-                "<system.serviceModel><bindings><basicHttpBinding>" +
-                "<binding name=\"TimeRegistrationServiceSoap\" maxReceivedMessageSize=\"2147483647\" maxBufferSize=\"2147483647\">" +
-                "<readerQuotas maxDepth=\"64\" maxStringContentLength=\"2147483647\" maxArrayLength=\"2147483647\" maxNameTableCharCount=\"2147483647\" />" +
-                "</binding></basicHttpBinding></bindings><client>" +
-                "<endpoint address=\"" + Address + "\" binding=\"basicHttpBinding\" bindingConfiguration=\"TimeRegistrationServiceSoap\" " +
-                "contract=\"TimeRegistrationService.TimeRegistrationServiceSoap\" name=\"TimeRegistrationServiceSoap\" />" +
-                "</client></system.serviceModel>";
+            XmlDocument program = new XmlDocument();
+            program.Load(Path.Combine(SourceFolder(), "..", "src", "App.config"));
+            XmlNode serviceModel = config.ImportNode(program.DocumentElement.SelectSingleNode("system.serviceModel"), true);
+            ((XmlElement)serviceModel.SelectSingleNode("client/endpoint")).SetAttribute("address", Address);
             root.AppendChild(serviceModel);
             if (originalConfig == null)
             {
@@ -185,7 +186,7 @@ namespace TimeRegistrationAdmin.Tests
             return port;
         }
 
-        /// <summary>The tests folder of the source tree.</summary>
+        /// <summary>The tests folder of the source tree (the stand-in's data and the program's settings are read beside it).</summary>
         private static string SourceFolder([CallerFilePath] string thisFile = "")
         {
             return Path.GetDirectoryName(thisFile);

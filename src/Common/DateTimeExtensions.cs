@@ -12,5 +12,13 @@ namespace TimeRegistrationAdmin.Common
         {
             return DateEx.ISOWeekNumber(date);
         }
+
+        /// <summary>
+        /// 00:00 on the Monday of the date's week (DateEx.WeekDay counts Monday 1 to Sunday 7).
+        /// </summary>
+        public static DateTime MondayOfWeek(this DateTime date)
+        {
+            return date.Date.AddDays(1 - DateEx.WeekDay(date));
+        }
     }
 }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace TimeRegistrationAdmin.Controls
 {
     /// <summary>
-    /// Save/cancel button of the slide-open dialogs: an icon and a title on a bar that runs from
+    /// Save/cancel button of the dialogs: an icon and a title on a bar that runs from
     /// white to RightColor, framed in MenuBackColor, and filled with MouseHoverColor while the
     /// mouse is over it. The normal Click event fires wherever it is clicked.
     /// </summary>
@@ -148,7 +148,7 @@ namespace TimeRegistrationAdmin.Controls
             }
 
             TextRenderer.DrawText(g, title, Font, new Rectangle(x, 0, Width - x - 4, Height),
-                                  Enabled ? ForeColor : SystemColors.GrayText,
+                                  ForeColor,
                                   TextFormatFlags.Left | TextFormatFlags.VerticalCenter |
                                   TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
         }

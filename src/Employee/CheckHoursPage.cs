@@ -51,9 +51,7 @@ namespace TimeRegistrationAdmin.Employee
         /// </summary>
         public void LoadWeek(DateTime day)
         {
-            int dayOfWeek = (int)day.DayOfWeek;
-            if (dayOfWeek == 0) dayOfWeek = 7;
-            startDate = day.Date.AddDays(1 - dayOfWeek);
+            startDate = day.MondayOfWeek();
             endDate = startDate.AddDays(7).AddSeconds(-1);
 
             weekLabel.Text = "Week " + DateEx.ISOWeekNumber(startDate) + ": " + startDate.ToString("dd-MM-yyyy") + " t/m " + endDate.ToString("dd-MM-yyyy");

@@ -11,7 +11,6 @@ namespace TimeRegistrationAdmin.Printing
     {
         public PrintHeaderControl()
         {
-            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
             Font = new Font("Arial", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             Size = new Size(1000, 30);
             BackColor = Color.White;
@@ -20,7 +19,6 @@ namespace TimeRegistrationAdmin.Printing
         public void SetText(string text)
         {
             Text = text;
-            Invalidate();
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -53,9 +53,7 @@ namespace TimeRegistrationAdmin.Registration
             startDate = dateTimePicker.Value.Date;
             if (weekView)
             {
-                int dayOfWeek = (int)startDate.DayOfWeek;
-                if (dayOfWeek == 0) dayOfWeek = 7;
-                startDate = startDate.AddDays(1 - dayOfWeek);
+                startDate = startDate.MondayOfWeek();
                 endDate = startDate.AddDays(7).AddSeconds(-1);
                 periodLabel.Text = startDate.ToString("dd-MM-yyyy") + " t/m " + endDate.ToString("dd-MM-yyyy");
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using TimeRegistrationAdmin.Common;
 using TimeRegistrationAdmin.Controls;
@@ -35,7 +36,7 @@ namespace TimeRegistrationAdmin.Schedule
                 cbi.Text = employee.Name;
                 employeeComboBox.Items.Add(cbi);
 
-                if (EmployeeId != null && EmployeeId == employee.EmpId)
+                if (EmployeeId == employee.EmpId)
                 {
                     employeeComboBox.SelectedItem = cbi;
                 }
@@ -59,13 +60,10 @@ namespace TimeRegistrationAdmin.Schedule
                 branchComboBox.SelectedItem = branchComboBox.Items[0];
             }
 
-            AddType(0, "Dienst");
-            AddType(1, "Ziek");
-            AddType(2, "Verlof");
-            AddType(3, "Bijzonder verlof");
-            AddType(-2, "Scholing");
-            AddType(-1, "Verhuurd");
-            AddType(-3, "Reistijd");
+            foreach (KeyValuePair<int, string> type in ScheduleItemTypes.Names)
+            {
+                typeComboBox.Items.Add(new ComboBoxItem { Text = type.Value, Tag = type.Key });
+            }
             typeComboBox.SelectedIndex = 0;
 
             // In the week view only the days of the shown week can be picked, so the new item
@@ -82,15 +80,6 @@ namespace TimeRegistrationAdmin.Schedule
             timer.Start();
         }
 
-        private void AddType(int type, string text)
-        {
-            ComboBoxItem cbi = new ComboBoxItem();
-            cbi.Key = type.ToString();
-            cbi.Text = text;
-            cbi.Tag = type;
-            typeComboBox.Items.Add(cbi);
-        }
-
         private void timer_Tick(object sender, EventArgs e)
         {
             if (Height < 250)
@@ -105,7 +94,7 @@ namespace TimeRegistrationAdmin.Schedule
 
         private void saveMenuButtom_Click(object sender, EventArgs e)
         {
-            // Without an employee nothing is saved and the dialog stays open.
+            // Without an employee or a branch nothing is saved and the dialog stays open.
             if (employeeComboBox.SelectedItem == null || branchComboBox.SelectedItem == null)
             {
                 return;
@@ -142,8 +131,7 @@ namespace TimeRegistrationAdmin.Schedule
             item.EndDate = end;
             item.Type = type;
             item.SkipDefaultExceptoins = false;
-            // Leave and sickness count as exception hours, as AddSpareTimeForm stores them; the
-            // other types as worked hours.
+            // Leave and sickness count as exception hours; the other types as worked hours.
             decimal hours = (decimal)(end - start).TotalHours;
             if (type > 0)
             {

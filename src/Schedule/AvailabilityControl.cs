@@ -59,8 +59,7 @@ namespace TimeRegistrationAdmin.Schedule
             int[] linesInDay = new int[8];
             foreach (Availability availability in availabilities.OrderBy(a => a.Date).ThenBy(a => a.FromTime))
             {
-                int day = (int)availability.Date.DayOfWeek;
-                if (day == 0) day = 7;
+                int day = DateEx.WeekDay(availability.Date);
 
                 string name = availability.EmpId;
                 if (Employees != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using TimeRegistrationAdmin.TimeRegistrationService;
 
@@ -55,12 +56,7 @@ namespace TimeRegistrationAdmin.Schedule
         /// </summary>
         public List<ListViewItem> GetSelectedItems()
         {
-            List<ListViewItem> items = new List<ListViewItem>();
-            foreach (ListViewItem li in employeeListView.CheckedItems)
-            {
-                items.Add(li);
-            }
-            return items;
+            return employeeListView.CheckedItems.Cast<ListViewItem>().ToList();
         }
 
         private void singleRadioButton_CheckedChanged(object sender, EventArgs e)

@@ -29,20 +29,13 @@ namespace TimeRegistrationAdmin.Schedule
 
         protected override void OnLoad(EventArgs e)
         {
-            branches = Server.GetBranches();
-            foreach (BranchRow row in branches)
+            dateTimePicker.Value = StartDate.MondayOfWeek();
+            BranchRow[] rows = Server.GetBranches();
+            foreach (BranchRow row in rows)
             {
                 branchSchemas[row.BraId] = Server.FindScheduleSchemasByBranch(row.BraId);
             }
-
-            // Monday of the week of StartDate; Sunday (0) counts as day 7. Setting the picker
-            // fills the branch list.
-            int dayOfWeek = (int)StartDate.DayOfWeek;
-            if (dayOfWeek == 0)
-            {
-                dayOfWeek = 7;
-            }
-            dateTimePicker.Value = StartDate.Date.AddDays(-(dayOfWeek - 1));
+            branches = rows;
             ShowBranchSchemas();
 
             timer.Start();
@@ -105,7 +98,8 @@ namespace TimeRegistrationAdmin.Schedule
 
         private void saveMenuButtom_Click(object sender, EventArgs e)
         {
-            DateTime monday = dateTimePicker.Value.Date;
+            // Any day of the week may be picked; the items go from its Monday.
+            DateTime monday = dateTimePicker.Value.MondayOfWeek();
             DateTime sunday = monday.AddDays(7).AddSeconds(-1);
             List<ScheduleItem> planned = Server.GetScheduleViewByDate(monday, sunday).ToList();
 

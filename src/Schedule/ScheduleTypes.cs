@@ -1,7 +1,9 @@
+using System.Collections.Generic;
+
 namespace TimeRegistrationAdmin.Schedule
 {
     /// <summary>
-    /// Layouts of the ViewControl. BranchMonth is the first value, so a new view starts there.
+    /// Layouts of the ViewControl.
     /// </summary>
     public enum ScheduleViewType
     {
@@ -10,6 +12,23 @@ namespace TimeRegistrationAdmin.Schedule
         EmployeeMonth,
         BranchAndEmployee,
         Sparetime
+    }
+
+    /// <summary>
+    /// Names of the schedule item types (ScheduleItem.Type), in the order the add form offers them.
+    /// </summary>
+    public static class ScheduleItemTypes
+    {
+        public static readonly KeyValuePair<int, string>[] Names =
+        {
+            new KeyValuePair<int, string>(0, "Dienst"),
+            new KeyValuePair<int, string>(1, "Ziek"),
+            new KeyValuePair<int, string>(2, "Verlof"),
+            new KeyValuePair<int, string>(3, "Bijzonder verlof"),
+            new KeyValuePair<int, string>(-2, "Scholing"),
+            new KeyValuePair<int, string>(-1, "Verhuurd"),
+            new KeyValuePair<int, string>(-3, "Reistijd"),
+        };
     }
 
     /// <summary>

@@ -41,15 +41,7 @@ namespace TimeRegistrationAdmin.Schedule
         /// </summary>
         public int DayOfWeek
         {
-            get
-            {
-                int day = (int)date.DayOfWeek;
-                if (day == 0)
-                {
-                    day = 7;
-                }
-                return day;
-            }
+            get { return DateEx.WeekDay(date); }
         }
 
         public Brush ItemColor

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using TimeRegistrationAdmin.Common;
 using TimeRegistrationAdmin.Controls;
@@ -49,16 +50,7 @@ namespace TimeRegistrationAdmin.Schedule
             startTimePicker.Value = ScheduleItem.StartDate;
             endTimePicker.Value = ScheduleItem.EndDate;
 
-            switch (ScheduleItem.Type)
-            {
-                case -3: typeLabel.Text = "Reistijd"; break;
-                case -2: typeLabel.Text = "Scholing"; break;
-                case -1: typeLabel.Text = "Verhuurd"; break;
-                case 1: typeLabel.Text = "Ziek"; break;
-                case 2: typeLabel.Text = "Verlof"; break;
-                case 3: typeLabel.Text = "Bijzonder verlof"; break;
-                default: typeLabel.Text = "Dienst"; break;
-            }
+            typeLabel.Text = ScheduleItemTypes.Names.FirstOrDefault(t => t.Key == ScheduleItem.Type).Value ?? "Dienst";
 
             timer.Start();
         }

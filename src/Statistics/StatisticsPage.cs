@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using TimeRegistrationAdmin.Common;
 using TimeRegistrationAdmin.TimeRegistrationService;
 
 namespace TimeRegistrationAdmin.Statistics
@@ -43,10 +42,6 @@ namespace TimeRegistrationAdmin.Statistics
         /// time registration service
         /// </summary>
         public TimeRegistrationServiceSoapClient Server { get; set; }
-        /// <summary>
-        /// application session
-        /// </summary>
-        public ApplicationSession Session { get; set; }
 
         /// <summary>
         /// Fills the year box (two years back to this year) and shows this year.

@@ -10,15 +10,6 @@ namespace TimeRegistrationAdmin.Users
     /// </summary>
     public partial class LoginForm : Form
     {
-        static LoginForm()
-        {
-            // Under Mono a service call made on a thread that holds the Windows Forms
-            // synchronization context now and then waits until its timeout. The program uses no
-            // context, so none is installed. This runs before the first control of the program,
-            // this form, is made.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-        }
-
         public LoginForm()
         {
             InitializeComponent();

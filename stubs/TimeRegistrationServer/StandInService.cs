@@ -12,7 +12,6 @@ namespace TimeRegistrationServer
 
     /// <summary>
     /// One instance serves every call, one call at a time, so the store needs no locks.
-    /// Date ranges select what overlaps them: starts at or before the range end and ends after its start.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
     public class StandInService : ITimeRegistrationStandIn
@@ -30,7 +29,7 @@ namespace TimeRegistrationServer
 
         public GetSettingsResponse GetSettings(GetSettingsRequest request)
         {
-            Setting[] result = store.Settings.Select(s => new Setting { Key = s.Key, Value = s.Value }).ToArray();
+            Setting[] result = store.Settings.ToArray();
             return new GetSettingsResponse { Body = new GetSettingsResponseBody { GetSettingsResult = result } };
         }
 
@@ -44,7 +43,7 @@ namespace TimeRegistrationServer
                 result = new UserItem { Id = user.User.Id, FullName = user.User.FullName };
                 if (user.User.BranchRows != null)
                 {
-                    result.BranchRows = user.User.BranchRows.Select(b => CopyBranch(store.FindBranch(b.BraId))).ToArray();
+                    result.BranchRows = user.User.BranchRows.Select(b => store.FindBranch(b.BraId)).ToArray();
                 }
             }
             return new FindUserByLoginResponse { Body = new FindUserByLoginResponseBody { FindUserByLoginResult = result } };
@@ -52,14 +51,13 @@ namespace TimeRegistrationServer
 
         public GetBranchesResponse GetBranches(GetBranchesRequest request)
         {
-            BranchRow[] result = store.Branches.Select(CopyBranch).ToArray();
+            BranchRow[] result = store.Branches.ToArray();
             return new GetBranchesResponse { Body = new GetBranchesResponseBody { GetBranchesResult = result } };
         }
 
         public GetBranchByBraIdResponse GetBranchByBraId(GetBranchByBraIdRequest request)
         {
-            BranchRow branch = store.FindBranch(request.Body.braId);
-            BranchRow result = branch == null ? null : CopyBranch(branch);
+            BranchRow result = store.FindBranch(request.Body.braId);
             return new GetBranchByBraIdResponse { Body = new GetBranchByBraIdResponseBody { GetBranchByBraIdResult = result } };
         }
 
@@ -77,20 +75,13 @@ namespace TimeRegistrationServer
 
         public GetEmployeesInclusiveRemovedResponse GetEmployeesInclusiveRemoved(GetEmployeesInclusiveRemovedRequest request)
         {
-            EmployeeItem[] result = store.Employees.Select(e => new EmployeeItem
-            {
-                EmpId = e.Employee.EmpId,
-                FirstName = e.Employee.FirstName,
-                MiddleName = e.Employee.MiddleName,
-                LastName = e.Employee.LastName,
-                ContractHours = e.Employee.ContractHours
-            }).ToArray();
+            EmployeeItem[] result = store.Employees.Select(e => e.Employee).ToArray();
             return new GetEmployeesInclusiveRemovedResponse { Body = new GetEmployeesInclusiveRemovedResponseBody { GetEmployeesInclusiveRemovedResult = result } };
         }
 
         public GetAllEmployeeTypesResponse GetAllEmployeeTypes(GetAllEmployeeTypesRequest request)
         {
-            EmployeeType[] result = store.EmployeeTypes.Select(t => new EmployeeType()).ToArray();
+            EmployeeType[] result = store.EmployeeTypes.ToArray();
             return new GetAllEmployeeTypesResponse { Body = new GetAllEmployeeTypesResponseBody { GetAllEmployeeTypesResult = result } };
         }
 
@@ -98,7 +89,7 @@ namespace TimeRegistrationServer
         {
             StoreEmployee employee = store.FindEmployee(request.Body.empId);
             DefaultEmployeeScheduleException[] result = employee == null ? new DefaultEmployeeScheduleException[0] :
-                employee.ScheduleExceptions.Select(x => new DefaultEmployeeScheduleException { DayOfWeek = x.DayOfWeek, Hours = x.Hours, Description = x.Description }).ToArray();
+                employee.ScheduleExceptions.ToArray();
             return new GetDefaultScheduleExceptionsByEmployeeResponse { Body = new GetDefaultScheduleExceptionsByEmployeeResponseBody { GetDefaultScheduleExceptionsByEmployeeResult = result } };
         }
 
@@ -106,7 +97,7 @@ namespace TimeRegistrationServer
         {
             StoreEmployee employee = store.FindEmployee(request.Body.id);
             EmployeeDefaultHour[] result = employee == null ? new EmployeeDefaultHour[0] :
-                employee.DefaultHours.Select(h => new EmployeeDefaultHour { DayOfWeek = h.DayOfWeek, Hours = h.Hours }).ToArray();
+                employee.DefaultHours.ToArray();
             return new GetDefaultHoursByEmployeeResponse { Body = new GetDefaultHoursByEmployeeResponseBody { GetDefaultHoursByEmployeeResult = result } };
         }
 
@@ -115,7 +106,7 @@ namespace TimeRegistrationServer
         public ViewClassificationByBranchResponse ViewClassificationByBranch(ViewClassificationByBranchRequest request)
         {
             BranchClassification[] result = store.Classifications.Where(c => c.BraId == request.Body.braId)
-                .Select(c => new BranchClassification { EmployeeTypeId = c.Classification.EmployeeTypeId, DayOfWeek = c.Classification.DayOfWeek, Color = c.Classification.Color })
+                .Select(c => c.Classification)
                 .ToArray();
             return new ViewClassificationByBranchResponse { Body = new ViewClassificationByBranchResponseBody { ViewClassificationByBranchResult = result } };
         }
@@ -220,9 +211,7 @@ namespace TimeRegistrationServer
         {
             DateTime start = request.Body.date1.Date;
             DateTime end = request.Body.date2;
-            Availability[] result = store.Availabilities.Where(a => a.Date >= start && a.Date <= end).OrderBy(a => a.Date)
-                .Select(a => new Availability { EmpId = a.EmpId, Date = a.Date, FromTime = a.FromTime, ToTime = a.ToTime, Text = a.Text })
-                .ToArray();
+            Availability[] result = store.Availabilities.Where(a => a.Date >= start && a.Date <= end).OrderBy(a => a.Date).ToArray();
             return new FindAvailabilitiesBetweenDatesResponse { Body = new FindAvailabilitiesBetweenDatesResponseBody { FindAvailabilitiesBetweenDatesResult = result } };
         }
 
@@ -513,6 +502,7 @@ namespace TimeRegistrationServer
 
         // ---- helpers ----
 
+        /// <summary>The item starts at or before the range end and ends after its start.</summary>
         private static bool Overlaps(ScheduleItem item, DateTime start, DateTime end)
         {
             return item.StartDate <= end && item.EndDate > start;
@@ -597,11 +587,6 @@ namespace TimeRegistrationServer
                 Compensation = source.Compensation,
                 SkipDefaultExceptoins = source.SkipDefaultExceptoins
             };
-        }
-
-        private static BranchRow CopyBranch(BranchRow branch)
-        {
-            return new BranchRow { BraId = branch.BraId, BraName = branch.BraName, BraFranchise = branch.BraFranchise };
         }
 
         private static ScheduleSchemaItem SchemaItemView(ScheduleBranchSchema schema, ScheduleSchemaItem item)

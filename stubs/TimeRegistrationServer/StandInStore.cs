@@ -10,7 +10,7 @@ namespace TimeRegistrationServer
 
     /// <summary>
     /// Everything the stand-in knows. The data file is this class written by DataContractSerializer.
-    /// All dates in the file belong to the week of BaseMonday; Load shifts them by whole weeks so
+    /// All dates in the file lie around BaseMonday; Load shifts them by whole weeks so
     /// that BaseMonday becomes the Monday of the current week (and years by the same number of years).
     /// </summary>
     [DataContract(Name = "StandInData", Namespace = StandInStore.Namespace)]

@@ -21,7 +21,7 @@ namespace TimeRegistrationAdmin.Tests.Main
 
     public class MainTests : IDisposable
     {
-        private static readonly DateTime M = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
+        private static readonly DateTime M = StandInServer.Monday;
         private readonly CultureInfo oldCulture = Thread.CurrentThread.CurrentCulture;
         private readonly StandInServer server = StandInServer.Start();
         private readonly TimeRegistrationServiceSoapClient client;
@@ -228,7 +228,7 @@ namespace TimeRegistrationAdmin.Tests.Main
             MainForm main = LogIn();
             Open(main, "registrationsTabPage");
             Find<DateTimePicker>(main, "dateTimePicker").Value = M;
-            string file = Path.Combine(server.OutboxPath + "-export.csv");
+            string file = server.OutboxPath + "-export.csv";
 
             Find<RegistrationsPage>(main, "registrationsPage").Export(file);
 
@@ -242,7 +242,6 @@ namespace TimeRegistrationAdmin.Tests.Main
                 "Jan de Vries;Amsterdam;" + day + ";08:55;17:10;8,25;;",
                 "Petra Jansen;Utrecht;" + day + ";09:00;13:00;4;;",
             }, lines.Skip(1));
-            File.Delete(file);
         }
 
         [Fact]

@@ -26,7 +26,7 @@ namespace TimeRegistrationAdmin.Tests.Schedule
         private readonly StandInServer server;
         private readonly Form form;
         private readonly ScheduleControl control;
-        private readonly DateTime M = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
+        private readonly DateTime M = StandInServer.Monday;
 
         public ScheduleViewTests()
         {
@@ -34,10 +34,6 @@ namespace TimeRegistrationAdmin.Tests.Schedule
             // first day of the week the week box uses, is the UI culture.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("nl-NL");
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("nl-NL");
-            // Under Mono a service call made on a thread with the Windows Forms context often hangs
-            // until its timeout; the controls below would install that context.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-
             server = StandInServer.Start();
             ApplicationSession session = server.Login("admin", "admin");
             control = new ScheduleControl { Server = session.Server, ApplicationSession = session, Dock = DockStyle.Fill };
@@ -111,8 +107,8 @@ namespace TimeRegistrationAdmin.Tests.Schedule
         {
             string early = server.CreateClient().AddScheduleItem(new ScheduleItem { BraId = "501", EmpId = "2", StartDate = M, EndDate = M.AddMinutes(1) }, "U1");
             Select(control, "branchComboBox", "501");
-            Click(Find<Control>("branchViewiButton"));
-            Click(Find<Control>("weekiButton"));
+            Click(control, "branchViewiButton");
+            Click(control, "weekiButton");
 
             ViewControl view = Find<ViewControl>("viewControl");
             Assert.Equal(ScheduleViewType.BranchWeek, view.View);
@@ -125,8 +121,7 @@ namespace TimeRegistrationAdmin.Tests.Schedule
             Choose(Find<ComboBox>("branchComboBox"), "Amsterdam");
             Assert.Equal(100, Find<Panel>("availabilityPanel").Height);
 
-            Select(control, "branchComboBox", "AllBranches");
-            Raise(Find<ComboBox>("branchComboBox"), "OnDropDownClosed", EventArgs.Empty);
+            Choose(Find<ComboBox>("branchComboBox"), "Alle filialen");
 
             Assert.Equal(3, Find<Control>("branchesWeekPanel").Controls.Count);
             Assert.Equal(0, Find<Panel>("availabilityPanel").Height);
@@ -139,13 +134,10 @@ namespace TimeRegistrationAdmin.Tests.Schedule
             {
                 BraId = "501", EmpId = "2", Type = 2, StartDate = M.AddDays(7), EndDate = M.AddDays(8).AddSeconds(-1), ExceptionHours = 8,
             }, "U1");
-            ComboBox week = Find<ComboBox>("weekComboBox");
-            SelectMonthOf(M.AddDays(3));
-            week.Text = DateEx.ISOWeekNumber(M.AddDays(3)).ToString();
-            Raise(week, "OnDropDownClosed", EventArgs.Empty);
+            PickThisWeekInTheWeekBox();
             using (new Modals().Answer(DialogResult.Yes))
             {
-                Click(Find<Control>("removeThisWeekiButton"));
+                Click(control, "removeThisWeekiButton");
             }
 
             TimeRegistrationServiceSoapClient client = server.CreateClient();
@@ -164,7 +156,7 @@ namespace TimeRegistrationAdmin.Tests.Schedule
                 f.DialogResult = DialogResult.OK;
             }, f => f.GetType().Name == "DialogForm"))
             {
-                Click(Find<Control>("printiButton"));
+                Click(control, "printiButton");
             }
 
             // Petra's leave (S1009) is drawn in yellow-green on the page.
@@ -178,10 +170,7 @@ namespace TimeRegistrationAdmin.Tests.Schedule
         [Fact]
         public void AllBranchesWeek_FromTheWeekBox_StacksEveryBranch()
         {
-            ComboBox week = Find<ComboBox>("weekComboBox");
-            SelectMonthOf(M.AddDays(3));
-            week.Text = DateEx.ISOWeekNumber(M.AddDays(3)).ToString();
-            Raise(week, "OnDropDownClosed", EventArgs.Empty);
+            PickThisWeekInTheWeekBox();
 
             Control panels = Find<Control>("branchesWeekPanel");
             Assert.Equal(new[] { "501", "502", "503" }, panels.Controls.Cast<Control>().Select(p => p.Name));
@@ -217,7 +206,7 @@ namespace TimeRegistrationAdmin.Tests.Schedule
         public void EmployeeMonth_ShowsTheEmployeesItemsInEveryBranch()
         {
             SelectMonthOf(M.AddDays(3));
-            Click(Find<Control>("employeeViewButton"));
+            Click(control, "employeeViewButton");
 
             ViewControl view = Find<ViewControl>("viewControl");
             Assert.Equal("Medewerker Jan de Vries", view.BranchTitle);
@@ -234,7 +223,7 @@ namespace TimeRegistrationAdmin.Tests.Schedule
         {
             DateTime wednesday = M.AddDays(2);
             SelectMonthOf(M.AddDays(3));
-            Click(Find<Control>("sparetimeiButton"));
+            Click(control, "sparetimeiButton");
 
             Dictionary<string, TimeItem> tiles = Tiles(Find<ViewControl>("viewControl"));
             Assert.Equal("Jansen, Petra", tiles["S1009"].Text);
@@ -249,7 +238,7 @@ namespace TimeRegistrationAdmin.Tests.Schedule
         {
             // Monday to Wednesday two weeks on, or a week later when that would span New Year.
             DateTime first = M.AddDays(14).AddDays(M.AddDays(16).Year == M.AddDays(14).Year ? 0 : 7);
-            Click(Find<Control>("sparetimeiButton"));
+            Click(control, "sparetimeiButton");
             using (new Modals().On<AddSpareTimeForm>(f =>
             {
                 Select(f, "employeeComboBox", "1");
@@ -259,13 +248,22 @@ namespace TimeRegistrationAdmin.Tests.Schedule
                 Click(f, "saveMenuButtom");
             }, f => f.Height >= 260))
             {
-                Click(Find<Control>("addiButton"));
+                Click(control, "addiButton");
             }
 
             // Jan's default hours are 8 on Monday to Thursday: one leave item a day.
             ScheduleItem[] leave = server.CreateClient().GetViewByEmployeeAndDates("1", first, first.AddDays(3).AddSeconds(-1));
             Assert.Equal(new[] { first, first.AddDays(1), first.AddDays(2) }, leave.Select(i => i.StartDate));
             Assert.All(leave, i => Assert.Equal(new[] { 2m, 8m }, new[] { i.Type, i.ExceptionHours }));
+        }
+
+        /// <summary>This week's number in the week box, as the user picks it.</summary>
+        private void PickThisWeekInTheWeekBox()
+        {
+            ComboBox week = Find<ComboBox>("weekComboBox");
+            SelectMonthOf(M.AddDays(3));
+            week.Text = DateEx.ISOWeekNumber(M.AddDays(3)).ToString();
+            Raise(week, "OnDropDownClosed", EventArgs.Empty);
         }
 
         /// <summary>Month and year boxes; a Thursday's month grid holds that whole week.</summary>
