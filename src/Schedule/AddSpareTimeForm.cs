@@ -973,7 +973,7 @@ namespace TimeRegistrationAdmin.Schedule
                     hoursTextBox.Text = total.ToString("0.##");
                     totalHoursLabel.Text = total.ToString("0.##");
 
-                    waitform.Hide();
+                    waitform.Close();
 
                 }
                 else

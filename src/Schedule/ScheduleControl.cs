@@ -321,9 +321,11 @@ namespace TimeRegistrationAdmin.Schedule
                 dayOfWeek = 7;
             }
             viewControl.ViewStart = viewControl.ViewStart.AddDays(-(dayOfWeek - 1));
-            // The grid is always 35 days (five weeks): start + 34 days, ending at 23:59:59 on a
-            // Sunday.
-            viewControl.ViewEnd = viewControl.ViewStart.AddDays(34).AddHours(23).AddMinutes(59).AddSeconds(59);
+            // The grid is 35 days (five weeks), or 42 (six) when the month runs past day 35 of the
+            // grid: start + 34 or 41 days, ending at 23:59:59 on a Sunday. ViewStart + 10 always
+            // lies in the month.
+            int lastDay = viewControl.ViewStart.AddDays(35).Month == viewControl.ViewStart.AddDays(10).Month ? 41 : 34;
+            viewControl.ViewEnd = viewControl.ViewStart.AddDays(lastDay).AddHours(23).AddMinutes(59).AddSeconds(59);
         }
         /// <summary>
         /// Same grid as SetMonthDate() but for a given year and month, so arrow navigation does not
@@ -338,7 +340,8 @@ namespace TimeRegistrationAdmin.Schedule
                 dayOfWeek = 7;
             }
             viewControl.ViewStart = viewControl.ViewStart.AddDays(-(dayOfWeek - 1));
-            viewControl.ViewEnd = viewControl.ViewStart.AddDays(34).AddHours(23).AddMinutes(59).AddSeconds(59);
+            int lastDay = viewControl.ViewStart.AddDays(35).Month == month ? 41 : 34;
+            viewControl.ViewEnd = viewControl.ViewStart.AddDays(lastDay).AddHours(23).AddMinutes(59).AddSeconds(59);
         }
 
 
@@ -487,11 +490,11 @@ namespace TimeRegistrationAdmin.Schedule
                 // Kijk om te bepalen welke kalender je wilt
                 
                 decimal fteFactor = (decimal)1.0;
-                // The month view compares scheduled hours with 5 times the contract hours. The
-                // week views use factor 1.
+                // The month view compares scheduled hours with the contract hours times its week
+                // rows, five or six. The week views use factor 1.
                 switch (viewControl.View)
                 {
-                    case ScheduleViewType.BranchMonth : fteFactor = (decimal)5.0; break;
+                    case ScheduleViewType.BranchMonth : fteFactor = viewControl.MonthWeeks; break;
                 }
 
                 viewControl.BranchTitle = "Filiaal " + selectedBranch.Text;
@@ -866,6 +869,10 @@ namespace TimeRegistrationAdmin.Schedule
 
 
             centerPanel.Visible = false;
+            foreach (Control old in branchesWeekPanel.Controls.Cast<Control>().ToArray())
+            {
+                old.Dispose();
+            }
             branchesWeekPanel.Controls.Clear();
             printiButton.Visible = false;
 
@@ -943,7 +950,7 @@ namespace TimeRegistrationAdmin.Schedule
             
             infoPanel.Height = 75;
 
-            f1.Hide();
+            f1.Close();
             centerPanel.Visible = true;
             foreach(Control c in branchesWeekPanel.Controls)
             {
@@ -1711,9 +1718,10 @@ namespace TimeRegistrationAdmin.Schedule
                 WaitForm f = new WaitForm();
                 f.Show();
                 
-                // The month is printed as five separate week controls, at days 0, 7, 14, 21 and 28
-                // of the grid. Each is filled through AddWeekItems for the selected branch.
-                for (int i = 0; i < 35; i += 7)
+                // The month is printed as one week control for each week row of the grid, at days
+                // 0, 7, 14, 21, 28 and, in a six-week grid, 35. Each is filled through AddWeekItems
+                // for the selected branch.
+                for (int i = 0; i < 7 * viewControl.MonthWeeks; i += 7)
                 {
                     f.SetDescription("Verwerken...week " + DateEx.ISOWeekNumber(viewControl.ViewStart.AddDays(i + 2)).ToString());
                     Panel p = new Panel();

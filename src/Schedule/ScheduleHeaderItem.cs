@@ -47,8 +47,10 @@ namespace TimeRegistrationAdmin.Schedule
                 // Marks run left to right from the left edge, two pixels above the bottom, one per
                 // missing category in list order.
                 for(int i=0;i<MissingTypes.Count;i++){
-                    Pen p = new Pen(Color.FromArgb(MissingTypes[i].Color));
-                    e.Graphics.DrawLine(p, i * eight, this.Height-2, i * eight + eight, this.Height-2);
+                    using (Pen p = new Pen(Color.FromArgb(MissingTypes[i].Color)))
+                    {
+                        e.Graphics.DrawLine(p, i * eight, this.Height-2, i * eight + eight, this.Height-2);
+                    }
                 }
             }
         }

@@ -118,6 +118,14 @@ namespace TimeRegistrationAdmin.Schedule
         /// Nummer voor dagenaantallen
         /// </summary>
         public int DayNumber { get; set; }
+        /// <summary>
+        /// Week rows of the month grid from ViewStart to ViewEnd: five, or six for a month that
+        /// runs past the fifth.
+        /// </summary>
+        public int MonthWeeks
+        {
+            get { return (ViewEnd.Date - ViewStart.Date).Days / 7 + 1; }
+        }
         #endregion
 
         Pen LinePen = Pens.Silver;
@@ -198,8 +206,12 @@ namespace TimeRegistrationAdmin.Schedule
         /// </summary>
         public void ClearTimeItems()
         {
-            // Removes the child controls without disposing them. employeeItemsControls is kept, so
+            // Removes and disposes the child controls. employeeItemsControls is kept, so
             // BranchWeek painting still draws its old row lines until InitView runs again.
+            foreach (Control control in Controls.Cast<Control>().ToArray())
+            {
+                control.Dispose();
+            }
             Controls.Clear();
             timeItems.Clear();
         }
@@ -337,18 +349,18 @@ namespace TimeRegistrationAdmin.Schedule
                         }
                     }
 
-                    // There are always five week rows. Example: parent 800, contentTop 42 gives
-                    // 758 / 5 = 151 < 200. weekHeight becomes 200 and Height becomes 42 + 5 * 200
-                    // = 1042, taller than the parent.
-                    if ((Parent.Height - contentTop) / 5 < weekHeightT)
+                    // There are MonthWeeks week rows. Example: five rows, parent 800, contentTop 42
+                    // gives 758 / 5 = 151 < 200. weekHeight becomes 200 and Height becomes
+                    // 42 + 5 * 200 = 1042, taller than the parent.
+                    if ((Parent.Height - contentTop) / MonthWeeks < weekHeightT)
                     {
                         weekHeight = weekHeightT;
 
-                        this.Height = contentTop + 5 * weekHeightT;
+                        this.Height = contentTop + MonthWeeks * weekHeightT;
                     }
                     else
                     {
-                        weekHeight = (Parent.Height - contentTop) / 5;
+                        weekHeight = (Parent.Height - contentTop) / MonthWeeks;
                         Height = Parent.Height;
                     }
                 }
@@ -641,8 +653,8 @@ namespace TimeRegistrationAdmin.Schedule
 
             #region Hover buttons voor week overzicht
 
-            // Only five weeks (35 days) from ViewStart are laid out. Days after that get no cell.
-            for (int i = 0; i < 5; i++)
+            // One button for each of the MonthWeeks week rows from ViewStart.
+            for (int i = 0; i < MonthWeeks; i++)
             {
                 WeekButton button = new WeekButton();
                 button.Name = "WeekButton_" + i.ToString();
@@ -670,6 +682,7 @@ namespace TimeRegistrationAdmin.Schedule
             {
                 Font titleFont = new Font(Font.FontFamily, 13f, FontStyle.Bold);
                 e.Graphics.DrawString(BranchTitle, titleFont, Brushes.Black, 1f, 1f);
+                titleFont.Dispose();
             }
 
             if (view == ScheduleViewType.BranchWeek)
@@ -684,6 +697,7 @@ namespace TimeRegistrationAdmin.Schedule
                     // Centres over the area right of contentLeft. Example: Width 565, contentLeft
                     // 138 gives a centre of 282 + 69 = 351, the middle of 138..565.
                     e.Graphics.DrawString(weekTitle, titleFont, Brushes.Black, ((Width / 2) - (fs.Width / 2)) + (contentLeft / 2), 0f);
+                    titleFont.Dispose();
                 }
 
                 e.Graphics.DrawLine(LinePen, 0, contentTop, Width, contentTop);
@@ -709,7 +723,8 @@ namespace TimeRegistrationAdmin.Schedule
             else if(view == ScheduleViewType.EmployeeMonth) {
                 DrawMonthView(e);
             }
-            else if (view == ScheduleViewType.BranchAndEmployee)
+            // The headers are there once InitView had the branch rows and employees.
+            else if (view == ScheduleViewType.BranchAndEmployee && Controls["Holiday"] != null)
             {
                 e.Graphics.DrawLine(LinePen, contentLeft, contentTop, Width, contentTop);
                 e.Graphics.DrawLine(LinePen, contentLeft, contentTop, contentLeft, Height);
@@ -781,8 +796,9 @@ namespace TimeRegistrationAdmin.Schedule
             Font titleFont = new Font(Font.FontFamily, 13f, FontStyle.Bold);
             var first = e.Graphics.MeasureString(everything, titleFont);
             e.Graphics.DrawString(everything, titleFont, Brushes.Black, ((Width / 2) - (first.Width / 2)) + (contentLeft / 2), 0f);
+            titleFont.Dispose();
 
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < MonthWeeks; i++)
             {
                 WeekButton button = (WeekButton)Controls["WeekButton_" + i.ToString()];
                 if (button != null)
@@ -796,8 +812,9 @@ namespace TimeRegistrationAdmin.Schedule
             for (int dayn = 0; dayn < 7; dayn++)
             {
                 var tF = e.Graphics.MeasureString(Days[dayn], titleFont2);
-                e.Graphics.DrawString(Days[dayn], Font, Brushes.Gray, contentLeft + ((dayn * dayWidth) + (dayWidth / 2) - (tF.Width / 2)), (contentTop - tF.Height - 2));
+                e.Graphics.DrawString(Days[dayn], titleFont2, Brushes.Gray, contentLeft + ((dayn * dayWidth) + (dayWidth / 2) - (tF.Width / 2)), (contentTop - tF.Height - 2));
             }
+            titleFont2.Dispose();
             #endregion
             DateTime start = ViewStart;
             #region lijnen
@@ -816,7 +833,7 @@ namespace TimeRegistrationAdmin.Schedule
 
             Font bold = new Font(Font.FontFamily, Font.Size - 1.0f);
 
-            for (int conti = 0; conti < 35; conti++)
+            for (int conti = 0; conti < 7 * MonthWeeks; conti++)
             {
                 string dayOfMonth = start.AddDays(conti).ToString("dd");
                 var mF = e.Graphics.MeasureString(dayOfMonth, bold);
@@ -828,7 +845,10 @@ namespace TimeRegistrationAdmin.Schedule
 
                 if (start.AddDays(conti).Date.ToShortDateString() == DateTime.Now.Date.ToShortDateString())
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(233, 239, 248)), contentLeft + (day * dayWidth) + 1, (row * weekHeight) + contentTop, dayWidth - 1, weekHeight);
+                    using (Brush todayBrush = new SolidBrush(Color.FromArgb(233, 239, 248)))
+                    {
+                        e.Graphics.FillRectangle(todayBrush, contentLeft + (day * dayWidth) + 1, (row * weekHeight) + contentTop, dayWidth - 1, weekHeight);
+                    }
                 }
 
                 // Incremented before drawing so that day * dayWidth is the cell's right edge and
@@ -837,7 +857,7 @@ namespace TimeRegistrationAdmin.Schedule
 
                 e.Graphics.DrawString(dayOfMonth, bold, colorBrush, (day * dayWidth) - mF.Width + contentLeft, (row * weekHeight) + contentTop + 1);
 
-                // 35 consecutive days never repeat a DayOfYear, so Add does not meet a duplicate
+                // 42 consecutive days never repeat a DayOfYear, so Add does not meet a duplicate
                 // key.
                 daysInWeek.Add(start.AddDays(conti).DayOfYear, new Point(contentLeft + (day - 1) * dayWidth, contentTop + (row * weekHeight)));
                 daysInWeek2.Add(start.AddDays(conti).DayOfYear, 0);
@@ -860,6 +880,7 @@ namespace TimeRegistrationAdmin.Schedule
                     day = 0;
                 }
             }
+            bold.Dispose();
 
             // Tijd plaatsen
             foreach (TimeItem item in timeItems)

@@ -72,6 +72,14 @@ namespace TimeRegistrationAdmin.Tests.Schedule
             Assert.InRange(tiles["S1009"].Left + 7, holiday.Left, holiday.Right);
             Assert.InRange(tiles["S1008"].Left + 7, amsterdam.Left, amsterdam.Right);
             Assert.Equal(tiles["S1009"].Top, view.Controls["2"].Top);
+
+            // Painted before it has branch rows and employees, an overview draws no columns.
+            using (Panel parent = new Panel())
+            using (ViewControl bare = new ViewControl { View = ScheduleViewType.BranchAndEmployee, Parent = parent })
+            {
+                bare.InitView();
+                Paint(bare);
+            }
         }
 
         [Fact]
@@ -196,10 +204,31 @@ namespace TimeRegistrationAdmin.Tests.Schedule
 
             Paint(view);
             WeekButton button = view.Controls.OfType<WeekButton>().Single(b => b.WeekNumber == DateEx.ISOWeekNumber(thursday));
+            Control[] month = view.Controls.Cast<Control>().ToArray();
             Click(button);
             Assert.Equal(ScheduleViewType.BranchWeek, view.View);
             Assert.Equal(M, view.ViewStart);
             Assert.Equal(10, Tiles(view).Count);
+            Assert.All(month, c => Assert.True(c.IsDisposed));
+        }
+
+        [Fact]
+        public void BranchMonth_OfSixWeekRows_ShowsItsLastDay()
+        {
+            // The first month from this one whose days run into a sixth week row of the grid.
+            DateTime first = new DateTime(M.Year, M.Month, 1);
+            while (((int)first.DayOfWeek + 6) % 7 + DateTime.DaysInMonth(first.Year, first.Month) <= 35)
+            {
+                first = first.AddMonths(1);
+            }
+            DateTime last = first.AddMonths(1).AddDays(-1);
+            string item = server.CreateClient().AddScheduleItem(new ScheduleItem { BraId = "501", EmpId = "1", StartDate = last.AddHours(9), EndDate = last.AddHours(17), Hours = 8 }, "U1");
+            SelectMonthOf(last);
+            Raise(Find<ComboBox>("monthComboBox"), "OnDropDownClosed", EventArgs.Empty);
+
+            ViewControl view = Find<ViewControl>("viewControl");
+            Paint(view);
+            Assert.Equal(view.Controls["WeekButton_5"].Top + 1, Tiles(view)[item].Top);
         }
 
         [Fact]
