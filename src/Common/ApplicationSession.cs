@@ -8,7 +8,7 @@ namespace TimeRegistrationAdmin.Common
     public class ApplicationSession
     {
         public UserItem CurrentUser { get; set; }
-        public List<Setting> Settings { get; set; }
+        public List<Setting> Settings { get; set; } = new List<Setting>();
         public TimeRegistrationServiceSoapClient Server { get; set; }
 
         public void ReloadSettings()

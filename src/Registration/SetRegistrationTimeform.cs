@@ -94,6 +94,7 @@ namespace TimeRegistrationAdmin.Registration
 
     protected override void OnLoad(EventArgs e)
     {
+      base.OnLoad(e);
       this.Height = 0;
       this.timer.Start();
     }
@@ -124,11 +125,24 @@ namespace TimeRegistrationAdmin.Registration
           // index 2.
           string hours = this.startMaskedTextBox.Text.Substring(0, 2);
           string minutes = this.startMaskedTextBox.Text.Substring(3, 2);
+          // The mask also takes times no clock shows (25:00, 08:75); these are flagged yellow.
+          if (int.Parse(hours) > 23 || int.Parse(minutes) > 59)
+          {
+            this.startMaskedTextBox.BackColor = Color.Yellow;
+            this.startMaskedTextBox.Focus();
+            return;
+          }
           DateTime startDateTime = new DateTime(this.startDate.Date.Year, this.startDate.Date.Month, this.startDate.Date.Day, int.Parse(hours), int.Parse(minutes), 0);
           if (this.endMaskedTextBox.Text.Trim().Length > 4)
           {
             string endHours = this.endMaskedTextBox.Text.Substring(0, 2);
             string endMinutes = this.endMaskedTextBox.Text.Substring(3, 2);
+            if (int.Parse(endHours) > 23 || int.Parse(endMinutes) > 59)
+            {
+              this.endMaskedTextBox.BackColor = Color.Yellow;
+              this.endMaskedTextBox.Focus();
+              return;
+            }
             // End time takes the start's calendar day, so a shift past midnight (22:00 to 01:00)
             // fails the check below and is flagged yellow.
             DateTime endDateTime = new DateTime(this.startDate.Date.Year, this.startDate.Date.Month, this.startDate.Date.Day, int.Parse(endHours), int.Parse(endMinutes), 0);

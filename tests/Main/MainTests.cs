@@ -5,11 +5,13 @@ namespace TimeRegistrationAdmin.Tests.Main
 {
     using System;
     using System.Collections.Generic;
+    using System.Drawing;
     using System.Globalization;
     using System.IO;
     using System.Linq;
     using System.Threading;
     using System.Windows.Forms;
+    using TimeRegistrationAdmin.Common;
     using TimeRegistrationAdmin.Employee;
     using TimeRegistrationAdmin.Registration;
     using TimeRegistrationAdmin.Schedule;
@@ -83,6 +85,12 @@ namespace TimeRegistrationAdmin.Tests.Main
 
             main.Close();
             Assert.True(loginForm.IsDisposed);
+        }
+
+        [Fact]
+        public void Session_LoadsTheSettingsOnItsFirstLookup()
+        {
+            Assert.Equal("FALSE", new ApplicationSession { Server = client }.GetSetting("USE_SCHEDULEHOURS_FOR_TFT"));
         }
 
         [Fact]
@@ -196,7 +204,7 @@ namespace TimeRegistrationAdmin.Tests.Main
         }
 
         [Fact]
-        public void Registration_EditRequiresAReason_F1FillsAStockReason_AndTheListReloads()
+        public void Registration_EditRequiresAReason_AndARealTime_F1FillsAStockReason_AndTheListReloads()
         {
             MainForm main = LogIn();
             Open(main, "registrationsTabPage");
@@ -209,8 +217,12 @@ namespace TimeRegistrationAdmin.Tests.Main
                 Click(f, "saveMenuButtom");
                 Assert.Null(client.GetReportByDates(M, M.AddDays(1)).Single(r => r.TrnId == "T3").Modification);
 
-                Find<MaskedTextBox>(f, "startMaskedTextBox").Text = "08:00";
                 Raise(Find<TextBox>(f, "descriptionTextBox"), "OnKeyUp", new KeyEventArgs(Keys.F1));
+                Find<MaskedTextBox>(f, "startMaskedTextBox").Text = "25:00";
+                Click(f, "saveMenuButtom");
+                Assert.Equal(Color.Yellow, Find<MaskedTextBox>(f, "startMaskedTextBox").BackColor);
+
+                Find<MaskedTextBox>(f, "startMaskedTextBox").Text = "08:00";
                 Click(f, "saveMenuButtom");
             }))
             {
