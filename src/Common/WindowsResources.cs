@@ -8,16 +8,21 @@ namespace TimeRegistrationAdmin.Common
         public static String ProcessorId()
         {
             String processorID = null;
-            ManagementClass mc = new ManagementClass("win32_processor");
-            ManagementObjectCollection moc = mc.GetInstances();
-            // Only the first processor instance is read, so on multi-processor machines the others
-            // are ignored; with no instances, null is returned.
-            foreach (ManagementObject mo in moc)
+            using (ManagementClass mc = new ManagementClass("win32_processor"))
+            using (ManagementObjectCollection moc = mc.GetInstances())
             {
-                if (processorID == null)
+                // Only the first processor instance is read, so on multi-processor machines the others
+                // are ignored; with no instances, null is returned.
+                foreach (ManagementObject mo in moc)
                 {
-                    processorID = mo.Properties["processorID"].Value.ToString();
-                    break;
+                    using (mo)
+                    {
+                        if (processorID == null)
+                        {
+                            processorID = mo.Properties["processorID"].Value.ToString();
+                            break;
+                        }
+                    }
                 }
             }
             return processorID;

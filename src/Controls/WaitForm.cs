@@ -16,16 +16,19 @@ namespace TimeRegistrationAdmin.Controls
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
             Application.DoEvents();
         }
 
         protected override void OnActivated(EventArgs e)
         {
+            base.OnActivated(e);
             Application.DoEvents();
         }
 
         protected override void OnDeactivate(EventArgs e)
         {
+            base.OnDeactivate(e);
             Application.DoEvents();
         }        
 

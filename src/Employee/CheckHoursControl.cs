@@ -145,6 +145,16 @@ namespace TimeRegistrationAdmin.Employee
                     }
                 }
 
+                // Only counts are compared, not which days. This runs before the balance, so the
+                // balance and the getter both use the replaced holiday total.
+                if (Session.GetSetting("USE_SCHEDULEHOURS_FOR_HOLIDAY") == "TRUE" &&
+                    this.ScheduledHolidayDays.Count >= this.DefaultPlannendDays.Count && this.DefaultPlannendDays.Count > 0 && this.ScheduledHolidayDays.Count > 0)
+                {
+                    TotalHolidayHours = this.Employee.ContractHours;
+                    this.holidayLabel.ForeColor = Color.Blue;
+                    this.holidayLabel.Text += "/" + this.TotalHolidayHours.ToString("0.##");
+                }
+
                 // Absence and hired-out hours count as worked, e.g. -6 + 8 holiday gives 2.
                 this.timeForTimeHours += TotalHolidayHours;
                 this.timeForTimeHours += TotalSpareTime;
@@ -168,17 +178,6 @@ namespace TimeRegistrationAdmin.Employee
                         this.timeForTimeHours = 0;
                         this.timeForTimeTextbox.Text = "0";
                     }
-                }
-
-                // Only counts are compared, not which days. This runs after the balance, so the
-                // balance used the earlier holiday total, while the getter subtracts the replaced
-                // one.
-                if (Session.GetSetting("USE_SCHEDULEHOURS_FOR_HOLIDAY") == "TRUE" &&
-                    this.ScheduledHolidayDays.Count >= this.DefaultPlannendDays.Count && this.DefaultPlannendDays.Count > 0 && this.ScheduledHolidayDays.Count > 0)
-                {
-                    TotalHolidayHours = this.Employee.ContractHours;
-                    this.holidayLabel.ForeColor = Color.Blue;
-                    this.holidayLabel.Text += "/" + this.TotalHolidayHours.ToString("0.##");
                 }
             }
             else

@@ -35,40 +35,41 @@ namespace TimeRegistrationAdmin.Export
         public void MakeCsv(string fileName)
         {
             // Passing false overwrites any existing file instead of appending to it.
-            StreamWriter w = new StreamWriter(fileName, false);
-
-            w.WriteLine("Time your Retail export");
-            foreach (ExportHeader c in headerItems)
+            using (StreamWriter w = new StreamWriter(fileName, false))
             {
-                // Each header line is written as label;value.
-                w.WriteLine(c.Title + ";" + c.Text);
-            }
-
-            // The separator line holds a single space rather than being truly empty.
-            w.WriteLine(" ");
-
-            string headerLine = "";
-            // ListHeaderItem must be set before calling, since it has no default value.
-            foreach (string s in ListHeaderItem)
-            {
-                // Every column name gets a trailing semicolon, so the header line always ends in
-                // ";". Data rows follow the same pattern.
-                headerLine += s + ";";
-            }
-
-            w.WriteLine(headerLine);
-
-            foreach (ExportRow e in rows)
-            {
-                string rowLine = "";
-                foreach (string l in e.fields)
+                w.WriteLine("Time your Retail export");
+                foreach (ExportHeader c in headerItems)
                 {
-                    rowLine += l + ";";
+                    // Each header line is written as label;value.
+                    w.WriteLine(c.Title + ";" + c.Text);
                 }
-                w.WriteLine(rowLine);
-            }
 
-            w.Close();
+                // The separator line holds a single space rather than being truly empty.
+                w.WriteLine(" ");
+
+                string headerLine = "";
+                // ListHeaderItem must be set before calling, since it has no default value.
+                foreach (string s in ListHeaderItem)
+                {
+                    // Every column name gets a trailing semicolon, so the header line always ends in
+                    // ";". Data rows follow the same pattern.
+                    headerLine += s + ";";
+                }
+
+                w.WriteLine(headerLine);
+
+                foreach (ExportRow e in rows)
+                {
+                    string rowLine = "";
+                    foreach (string l in e.fields)
+                    {
+                        rowLine += l + ";";
+                    }
+                    w.WriteLine(rowLine);
+                }
+
+                w.Close();
+            }
         }
 
         #endregion Methods

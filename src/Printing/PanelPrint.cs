@@ -94,9 +94,10 @@ namespace TimeRegistrationAdmin.Printing
                 printDialog.AllowSomePages = true;
 
                 // Landscape pages are drawn 1080 wide instead of 775.
-                if (document.DefaultPageSettings.Landscape) pageWith = 1080f;
+                pageWith = document.DefaultPageSettings.Landscape ? 1080f : 775f;
                 if (printDialog.ShowDialog() == DialogResult.OK)
                 {
+                    lastImagePrinted = 0;
                     document.Print();
                 }
             }

@@ -174,6 +174,7 @@ namespace TimeRegistrationAdmin.VacationRequests
                     // refresh view
                     this.LoadRequests();
                 }
+                addSpareTimeWindow.Dispose();
             }
         }
 
