@@ -115,8 +115,11 @@ namespace TimeRegistrationAdmin.Tests.Main
             Open(main, "vacationTabPage");
             Find<ListView>(main, "requestListView").Items[0].Selected = true;
 
-            // Saved once the dialog has listed the days of the request.
-            using (new Modals().On<AddSpareTimeForm>(f => Click(f, "saveMenuButtom"), f => Find<ListView>(f, "daysListView").Items.Count == 5))
+            // Saved once the dialog has listed the days of the request. A request over New Year is
+            // refused as such (one year's leave at a time) and saved for its first day.
+            bool newYear = M.AddDays(14).Year != M.AddDays(18).Year;
+            Modals modals = newYear ? new Modals().Answer(DialogResult.OK) : new Modals();
+            using (modals.On<AddSpareTimeForm>(f => Click(f, "saveMenuButtom"), f => newYear || Find<ListView>(f, "daysListView").Items.Count == 5))
             {
                 Click(main, "addButton");
             }
