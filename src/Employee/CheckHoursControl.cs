@@ -202,48 +202,48 @@ namespace TimeRegistrationAdmin.Employee
             ScheduleItem[] scheduleItems = this.Server.GetViewByEmployeeAndDates(this.employeeYearHoursItem.EmpId, startDate, endDate);
 
             // There is one candidate row per day, in date order because the dictionary is sorted.
-            foreach (var date in DayDefaultScheduled)
+            foreach (var dayEntry in DayDefaultScheduled)
             {
-                DateTime day = date.Key;
+                DateTime day = dayEntry.Key;
 
                 ListViewItem listViewItem = new ListViewItem(day.ToLongDateString());
 
-                decimal defaultScheduledHours = date.Value;
+                decimal defaultScheduledHours = dayEntry.Value;
                 decimal dayWorkHours = 0;
 
                 ScheduleItem scheduleItem = null;
 
                 // Days match on DayOfYear only. Hours of all matching items are summed, and the
                 // last match decides the label.
-                foreach (var scheduleItem1 in scheduleItems)
+                foreach (var item in scheduleItems)
                 {
-                    if (scheduleItem1.StartDate.DayOfYear == day.DayOfYear)
+                    if (item.StartDate.DayOfYear == day.DayOfYear)
                     {
-                        dayWorkHours += scheduleItem1.Hours;
-                        dayWorkHours += scheduleItem1.ExceptionHours;
-                        scheduleItem = scheduleItem1;
+                        dayWorkHours += item.Hours;
+                        dayWorkHours += item.ExceptionHours;
+                        scheduleItem = item;
                     }
                 }
 
                 decimal dayTimedHours = 0;
-                DateTime? minLen = null, maxLen = null;
+                DateTime? firstLogin = null, lastLogout = null;
 
-                List<TimeRegistrationAdmin.TimeRegistrationService.RegistrationRow> lenUBViews = new List<TimeRegistrationAdmin.TimeRegistrationService.RegistrationRow>();
+                List<RegistrationRow> dayRegistrations = new List<RegistrationRow>();
                 // Start and end come from the first and last matching rows in returned order, not
                 // from the earliest and latest times.
-                foreach (var reportView in reportRows)
+                foreach (var registration in reportRows)
                 {
-                    if (reportView.CorrectLoginDate.DayOfYear == day.DayOfYear)
+                    if (registration.CorrectLoginDate.DayOfYear == day.DayOfYear)
                     {
-                        dayTimedHours += reportView.Hours;
-                        lenUBViews.Add(reportView);
+                        dayTimedHours += registration.Hours;
+                        dayRegistrations.Add(registration);
 
-                        if (minLen == null)
+                        if (firstLogin == null)
                         {
-                            minLen = reportView.CorrectLoginDate;
+                            firstLogin = registration.CorrectLoginDate;
                         }
 
-                        maxLen = reportView.CorrectLogoutDate;
+                        lastLogout = registration.CorrectLogoutDate;
                     }
                 }
 
@@ -304,18 +304,18 @@ namespace TimeRegistrationAdmin.Employee
                     listViewItem.SubItems.Add("Niet ingepland");
                 }
 
-                if (minLen.HasValue)
+                if (firstLogin.HasValue)
                 {
-                    listViewItem.SubItems.Add(minLen.Value.ToShortTimeString());
+                    listViewItem.SubItems.Add(firstLogin.Value.ToShortTimeString());
                 }
                 else
                 {
                     listViewItem.SubItems.Add("");
                 }
 
-                if (maxLen.HasValue)
+                if (lastLogout.HasValue)
                 {
-                    listViewItem.SubItems.Add(maxLen.Value.ToShortTimeString());
+                    listViewItem.SubItems.Add(lastLogout.Value.ToShortTimeString());
                 }
                 else
                 {
@@ -328,11 +328,11 @@ namespace TimeRegistrationAdmin.Employee
                 listViewItem.SubItems.Add(ValueConverter.MakeTimeString((double) defaultScheduledHours));
 
                 string modifications = "";
-                if (lenUBViews.Count > 0)
+                if (dayRegistrations.Count > 0)
                 {                    
-                    foreach (var rv in lenUBViews)
+                    foreach (var dayRegistration in dayRegistrations)
                     {
-                        if (rv.Modification != null)
+                        if (dayRegistration.Modification != null)
                         {
                             if (modifications.Length > 0)
                             {
@@ -340,7 +340,7 @@ namespace TimeRegistrationAdmin.Employee
                             }
                             // Each entry reads "user => description", and entries are joined with
                             // ", ".
-                            modifications += rv.Modification.User + " => " + rv.Modification.Description;
+                            modifications += dayRegistration.Modification.User + " => " + dayRegistration.Modification.Description;
                         }
                     }
                 }

@@ -38,10 +38,10 @@ namespace TimeRegistrationAdmin.Export
             using (StreamWriter w = new StreamWriter(fileName, false))
             {
                 w.WriteLine("Time your Retail export");
-                foreach (ExportHeader c in headerItems)
+                foreach (ExportHeader header in headerItems)
                 {
                     // Each header line is written as label;value.
-                    w.WriteLine(c.Title + ";" + c.Text);
+                    w.WriteLine(header.Title + ";" + header.Text);
                 }
 
                 // The separator line holds a single space rather than being truly empty.
@@ -58,12 +58,12 @@ namespace TimeRegistrationAdmin.Export
 
                 w.WriteLine(headerLine);
 
-                foreach (ExportRow e in rows)
+                foreach (ExportRow row in rows)
                 {
                     string rowLine = "";
-                    foreach (string l in e.fields)
+                    foreach (string field in row.fields)
                     {
-                        rowLine += l + ";";
+                        rowLine += field + ";";
                     }
                     w.WriteLine(rowLine);
                 }

@@ -14,7 +14,7 @@ namespace TimeRegistrationAdmin.Printing
     {
         private PrintDocument document;
         public bool LandScape { get; set; }
-        private float pageWith = 775f;
+        private float pageWidth = 775f;
         private float pageTop = 30f;
         private List<Bitmap> images = new List<Bitmap>();
         /// <summary>
@@ -94,7 +94,7 @@ namespace TimeRegistrationAdmin.Printing
                 printDialog.AllowSomePages = true;
 
                 // Landscape pages are drawn 1080 wide instead of 775.
-                pageWith = document.DefaultPageSettings.Landscape ? 1080f : 775f;
+                pageWidth = document.DefaultPageSettings.Landscape ? 1080f : 775f;
                 if (printDialog.ShowDialog() == DialogResult.OK)
                 {
                     lastImagePrinted = 0;
@@ -117,7 +117,7 @@ namespace TimeRegistrationAdmin.Printing
                 Bitmap img = images[index];
                 // Scaled height that keeps the aspect ratio, e.g. 500x1000 at width 775 gives 1000
                 // * 1.55 = 1550.
-                float faktor = img.Height * (pageWith / img.Width);
+                float scaledHeight = img.Height * (pageWidth / img.Width);
                 
                 // The top > pageTop check always lets the first image on a page be drawn, even
                 // when it is taller than the page, so paging always moves forward.
@@ -127,14 +127,14 @@ namespace TimeRegistrationAdmin.Printing
                 {
                     pageHeight = e.PageBounds.Height;
                 }
-                if (top > pageTop && (top + faktor) > pageHeight)
+                if (top > pageTop && (top + scaledHeight) > pageHeight)
                 {
                     e.HasMorePages = true;
                     return;
                 }
-                e.Graphics.DrawImage(img, 25, top, pageWith, faktor);
+                e.Graphics.DrawImage(img, 25, top, pageWidth, scaledHeight);
                 lastImagePrinted++;
-                top += faktor;
+                top += scaledHeight;
             }
         }
     }

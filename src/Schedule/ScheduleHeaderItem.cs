@@ -13,12 +13,12 @@ namespace TimeRegistrationAdmin.Schedule
     {
         public List<BranchClassification> MissingTypes { get; set; }
 
-        public ScheduleHeaderItem(Font f, DateTime d)
+        public ScheduleHeaderItem(Font font, DateTime date)
         {
             this.TextAlign = ContentAlignment.MiddleCenter;
-            this.Font = f;
+            this.Font = font;
             this.AutoSize = false;
-            dateTime = d;
+            dateTime = date;
             this.BackColor = Color.White;
             this.ForeColor = Color.Black;
         }
@@ -38,10 +38,10 @@ namespace TimeRegistrationAdmin.Schedule
             {
                 // Each missing category gets an equal share of the width, capped at 20 pixels: a
                 // 100-pixel header with 3 types gives 33, capped to 20.
-                int eight = this.Width / MissingTypes.Count;
-                if (eight > 20)
+                int markWidth = this.Width / MissingTypes.Count;
+                if (markWidth > 20)
                 {
-                    eight = 20;
+                    markWidth = 20;
                 }
 
                 // Marks run left to right from the left edge, two pixels above the bottom, one per
@@ -49,7 +49,7 @@ namespace TimeRegistrationAdmin.Schedule
                 for(int i=0;i<MissingTypes.Count;i++){
                     using (Pen p = new Pen(Color.FromArgb(MissingTypes[i].Color)))
                     {
-                        e.Graphics.DrawLine(p, i * eight, this.Height-2, i * eight + eight, this.Height-2);
+                        e.Graphics.DrawLine(p, i * markWidth, this.Height-2, i * markWidth + markWidth, this.Height-2);
                     }
                 }
             }

@@ -95,54 +95,54 @@ namespace TimeRegistrationAdmin.Schedule
             this.panel5.Dock = DockStyle.Fill;
             this.panel5.Location = new Point(1, 1);
             this.panel5.Name = "panel5";
-            this.panel5.Size = new Size(570, 0x9e);
+            this.panel5.Size = new Size(570, 158);
             this.panel5.TabIndex = 14;
             this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new Point(0xeb, 0x63);
+            this.checkBox1.Location = new Point(235, 99);
             this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new Size(0x48, 0x13);
-            this.checkBox1.TabIndex = 0x29;
+            this.checkBox1.Size = new Size(72, 19);
+            this.checkBox1.TabIndex = 41;
             this.checkBox1.Text = "negeren";
             this.checkBox1.UseVisualStyleBackColor = true;
             this.label3.AutoSize = true;
             this.label3.Font = new Font("Arial", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.label3.Location = new Point(0x4c, 100);
+            this.label3.Location = new Point(76, 100);
             this.label3.Name = "label3";
-            this.label3.Size = new Size(0x9c, 15);
-            this.label3.TabIndex = 0x28;
+            this.label3.Size = new Size(156, 15);
+            this.label3.TabIndex = 40;
             this.label3.Text = "Standaard uitzonderingen:";
             this.label3.TextAlign = ContentAlignment.TopRight;
             this.label2.AutoSize = true;
             this.label2.Font = new Font("Arial", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.label2.Location = new Point(0xad, 0x2b);
+            this.label2.Location = new Point(173, 43);
             this.label2.Name = "label2";
-            this.label2.Size = new Size(0x39, 15);
-            this.label2.TabIndex = 0x27;
+            this.label2.Size = new Size(57, 15);
+            this.label2.TabIndex = 39;
             this.label2.Text = "Schema:";
             this.schemaComboBox.FormattingEnabled = true;
-            this.schemaComboBox.Location = new Point(0xeb, 0x27);
+            this.schemaComboBox.Location = new Point(235, 39);
             this.schemaComboBox.Name = "schemaComboBox";
-            this.schemaComboBox.Size = new Size(200, 0x17);
-            this.schemaComboBox.TabIndex = 0x26;
+            this.schemaComboBox.Size = new Size(200, 23);
+            this.schemaComboBox.TabIndex = 38;
             this.dateTimePicker.CalendarMonthBackground = Color.White;
-            this.dateTimePicker.Location = new Point(0xeb, 0x44);
+            this.dateTimePicker.Location = new Point(235, 68);
             this.dateTimePicker.Name = "dateTimePicker";
-            this.dateTimePicker.Size = new Size(200, 0x15);
+            this.dateTimePicker.Size = new Size(200, 21);
             this.dateTimePicker.TabIndex = 15;
             this.dateTimePicker.ValueChanged += new EventHandler(this.dateTimePicker_ValueChanged);
             this.label4.AutoSize = true;
             this.label4.Font = new Font("Arial", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.label4.Location = new Point(0x8a, 0x47);
+            this.label4.Location = new Point(138, 71);
             this.label4.Name = "label4";
-            this.label4.Size = new Size(0x5e, 15);
+            this.label4.Size = new Size(94, 15);
             this.label4.TabIndex = 14;
             this.label4.Text = "In de week van:";
             this.label4.TextAlign = ContentAlignment.TopRight;
             this.label1.AutoSize = true;
             this.label1.Font = new Font("Arial", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.label1.Location = new Point(0xd0, 8);
+            this.label1.Location = new Point(208, 8);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0xa7, 0x10);
+            this.label1.Size = new Size(167, 16);
             this.label1.TabIndex = 0;
             this.label1.Text = "Plannen volgens schema";
             this.panel4.BackColor = Color.Gray;
@@ -155,26 +155,26 @@ namespace TimeRegistrationAdmin.Schedule
             this.panel1.Dock = DockStyle.Left;
             this.panel1.Location = new Point(0, 0);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new Size(1, 0x9f);
+            this.panel1.Size = new Size(1, 159);
             this.panel1.TabIndex = 10;
             this.panel3.BackColor = Color.Gray;
             this.panel3.Dock = DockStyle.Bottom;
-            this.panel3.Location = new Point(0, 0x9f);
+            this.panel3.Location = new Point(0, 159);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new Size(0x23b, 1);
+            this.panel3.Size = new Size(571, 1);
             this.panel3.TabIndex = 12;
             this.panel2.BackColor = Color.Gray;
             this.panel2.Dock = DockStyle.Right;
-            this.panel2.Location = new Point(0x23b, 0);
+            this.panel2.Location = new Point(571, 0);
             this.panel2.Name = "panel2";
             this.panel2.Size = new Size(1, 160);
             this.panel2.TabIndex = 11;
             this.timer.Interval = 20;
             this.timer.Tick += new EventHandler(this.timer_Tick);
-            this.weekLabel.Location = new Point(0x1b7, 0x47);
+            this.weekLabel.Location = new Point(439, 71);
             this.weekLabel.Name = "weekLabel";
-            this.weekLabel.Size = new Size(0x57, 13);
-            this.weekLabel.TabIndex = 0x2a;
+            this.weekLabel.Size = new Size(87, 13);
+            this.weekLabel.TabIndex = 42;
             this.cancelMenuButtom.Anchor = AnchorStyles.Bottom;
             this.cancelMenuButtom.BackColor = Color.Transparent;
             this.cancelMenuButtom.BackgroundImage = (Image) resources.GetObject("cancelMenuButtom.BackgroundImage");
@@ -182,14 +182,14 @@ namespace TimeRegistrationAdmin.Schedule
             this.cancelMenuButtom.Font = new Font("Arial", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.cancelMenuButtom.ForeColor = Color.DimGray;
             this.cancelMenuButtom.Image = Resources.delete;
-            this.cancelMenuButtom.Location = new Point(0x8e, 0x84);
+            this.cancelMenuButtom.Location = new Point(142, 132);
             this.cancelMenuButtom.Margin = new Padding(3, 4, 3, 4);
             this.cancelMenuButtom.MenuBackColor = Color.DimGray;
             this.cancelMenuButtom.MouseHoverColor = Color.Silver;
             this.cancelMenuButtom.Name = "cancelMenuButtom";
             this.cancelMenuButtom.RightColor = Color.DarkGray;
             this.cancelMenuButtom.ShortCut = null;
-            this.cancelMenuButtom.Size = new Size(140, 0x16);
+            this.cancelMenuButtom.Size = new Size(140, 22);
             this.cancelMenuButtom.TabIndex = 10;
             this.cancelMenuButtom.Title = "Annuleren";
             this.cancelMenuButtom.Click += new EventHandler(this.cancelMenuButtom_Click);
@@ -200,20 +200,20 @@ namespace TimeRegistrationAdmin.Schedule
             this.saveMenuButtom.Font = new Font("Arial", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.saveMenuButtom.ForeColor = Color.DimGray;
             this.saveMenuButtom.Image = Resources.accept;
-            this.saveMenuButtom.Location = new Point(0x120, 0x84);
+            this.saveMenuButtom.Location = new Point(288, 132);
             this.saveMenuButtom.Margin = new Padding(3, 4, 3, 4);
             this.saveMenuButtom.MenuBackColor = Color.DimGray;
             this.saveMenuButtom.MouseHoverColor = Color.Silver;
             this.saveMenuButtom.Name = "saveMenuButtom";
             this.saveMenuButtom.RightColor = Color.DarkGray;
             this.saveMenuButtom.ShortCut = null;
-            this.saveMenuButtom.Size = new Size(140, 0x16);
+            this.saveMenuButtom.Size = new Size(140, 22);
             this.saveMenuButtom.TabIndex = 9;
             this.saveMenuButtom.Title = "Opslaan";
             this.saveMenuButtom.Click += new EventHandler(this.saveMenuButtom_Click);
             base.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.WhiteSmoke;
-            this.ClientSize = new Size(0x23c, 160);
+            this.ClientSize = new Size(572, 160);
             base.ControlBox = false;
             base.Controls.Add(this.panel5);
             base.Controls.Add(this.panel4);
@@ -244,40 +244,39 @@ namespace TimeRegistrationAdmin.Schedule
             if (this.schemaComboBox.SelectedItem != null)
             {
                 ComboBoxItem selectedItem = (ComboBoxItem) this.schemaComboBox.SelectedItem;
-                ScheduleBranchSchema tag = (ScheduleBranchSchema) selectedItem.Tag;
-                int num = (int) this.dateTimePicker.Value.DayOfWeek;
-                if (num == 0)
+                ScheduleBranchSchema schema = (ScheduleBranchSchema) selectedItem.Tag;
+                int dayOfWeek = (int) this.dateTimePicker.Value.DayOfWeek;
+                if (dayOfWeek == 0)
                 {
-                    num = 7;
+                    dayOfWeek = 7;
                 }
                 // The picker's time of day is kept, and the lookup covers this Monday through the
                 // following Sunday.
-                DateTime time = this.dateTimePicker.Value.AddDays((double) -(num - 1));
-                List<ScheduleItem> list2 = this.Server.GetScheduleViewByDate(time, time.AddDays(6.0)).ToList<ScheduleItem>();
-                List<ScheduleItem> source = new List<ScheduleItem>();
-                foreach (ScheduleSchemaItem item2 in tag.Items)
+                DateTime weekStart = this.dateTimePicker.Value.AddDays(-(dayOfWeek - 1));
+                List<ScheduleItem> weekItems = this.Server.GetScheduleViewByDate(weekStart, weekStart.AddDays(6.0)).ToList();
+                List<ScheduleItem> newItems = new List<ScheduleItem>();
+                foreach (ScheduleSchemaItem schemaItem in schema.Items)
                 {
-                    ScheduleSchemaItem schemaItem = item2;
                     // An employee with any item already in this week gets nothing from the schema,
                     // not even on days that are still free.
-                    if (list2.Find(x => x.EmpId == schemaItem.EmployeeId) == null)
+                    if (weekItems.Find(x => x.EmpId == schemaItem.EmployeeId) == null)
                     {
                         // DayNumber 1 is Monday, the start of the week, so 7 is Sunday.
-                        DateTime time2 = time.AddDays((double) (schemaItem.DayNumber - 1));
+                        DateTime day = weekStart.AddDays(schemaItem.DayNumber - 1);
                         ScheduleItem item = new ScheduleItem
                         {
                             BraId = this.BranchId,
                             EmpId = schemaItem.EmployeeId,
                             Type = schemaItem.Type,
-                            StartDate = new DateTime(time2.Year, time2.Month, time2.Day, schemaItem.StartTime.Hour, schemaItem.StartTime.Minute, 0),
-                            EndDate = new DateTime(time2.Year, time2.Month, time2.Day, schemaItem.EndTime.Hour, schemaItem.EndTime.Minute, 0),
+                            StartDate = new DateTime(day.Year, day.Month, day.Day, schemaItem.StartTime.Hour, schemaItem.StartTime.Minute, 0),
+                            EndDate = new DateTime(day.Year, day.Month, day.Day, schemaItem.EndTime.Hour, schemaItem.EndTime.Minute, 0),
                             SkipDefaultExceptoins = this.checkBox1.Checked
                         };
-                        source.Add(item);
+                        newItems.Add(item);
                     }
                 }
                 // This is also called with an empty array when everyone was already planned.
-                this.Server.AddScheduleItemAdvanced(source.ToArray(), this.session.CurrentUser.Id);
+                this.Server.AddScheduleItemAdvanced(newItems.ToArray(), this.session.CurrentUser.Id);
                 base.DialogResult = DialogResult.OK;
             }
         }
@@ -326,7 +325,7 @@ namespace TimeRegistrationAdmin.Schedule
             else
             {
                 this.timer.Stop();
-                this.schemas = this.Server.FindScheduleSchemasByBranch(this.BranchId).ToList<ScheduleBranchSchema>();
+                this.schemas = this.Server.FindScheduleSchemasByBranch(this.BranchId).ToList();
                 // Sunday is 0 in DayOfWeek, so it is mapped to 7 to make Monday the start of the
                 // week. Sunday steps back 6 days and Wednesday steps back 2, both landing on
                 // Monday.
@@ -337,7 +336,7 @@ namespace TimeRegistrationAdmin.Schedule
                 }
                 // Setting the picker raises ValueChanged, which fills the combo box from schemas,
                 // so schemas must be loaded before this line.
-                this.dateTimePicker.Value = this.StartDate.AddDays((double) -(dayOfWeek - 1));
+                this.dateTimePicker.Value = this.StartDate.AddDays(-(dayOfWeek - 1));
             }
         }
 
