@@ -172,8 +172,8 @@ namespace TimeRegistrationAdmin.Schedule
 
             if (monthComboBox.Items.Count == 0)
             {
-                DateTime wtf = DateTime.Now;
-                DateTime t = new DateTime(wtf.Year - 4, 1, 1, 0, 0, 0);
+                DateTime now = DateTime.Now;
+                DateTime t = new DateTime(now.Year - 4, 1, 1, 0, 0, 0);
                 string[] monthNames = { 
                                         "Januari",
                                         "Februari",
@@ -208,15 +208,15 @@ namespace TimeRegistrationAdmin.Schedule
                 DateTime curYear = DateTime.Now;
                 // Years run from two years back to four years ahead. Example: 7 entries, with the
                 // current year selected.
-                for (int m = curYear.Year - 2; m < DateTime.Now.Year + 5; m++)
+                for (int year = curYear.Year - 2; year < DateTime.Now.Year + 5; year++)
                 {
                     ComboBoxItem cbi = new ComboBoxItem();
-                    cbi.Key = m.ToString();
-                    cbi.Text = m.ToString();
+                    cbi.Key = year.ToString();
+                    cbi.Text = year.ToString();
 
                     yearComboBox.Items.Add(cbi);
 
-                    if (m == DateTime.Now.Year)
+                    if (year == DateTime.Now.Year)
                     {
                         yearComboBox.SelectedItem = cbi;
                     }
@@ -489,7 +489,7 @@ namespace TimeRegistrationAdmin.Schedule
 
                 // Kijk om te bepalen welke kalender je wilt
                 
-                decimal fteFactor = (decimal)1.0;
+                decimal fteFactor = 1m;
                 // The month view compares scheduled hours with the contract hours times its week
                 // rows, five or six. The week views use factor 1.
                 switch (viewControl.View)
@@ -526,7 +526,7 @@ namespace TimeRegistrationAdmin.Schedule
                         }
                     }
 
-                    if (scheduleItem.Hours >= (decimal)0.25 || scheduleItem.Type == 1 || viewControl.View == ScheduleViewType.BranchWeek || viewControl.View == ScheduleViewType.BranchMonth)
+                    if (scheduleItem.Hours >= 0.25m || scheduleItem.Type == 1 || viewControl.View == ScheduleViewType.BranchWeek || viewControl.View == ScheduleViewType.BranchMonth)
                     {
                         Predicate<BranchRow> match = delegate(BranchRow x) { return x.BraId == scheduleItem.BraId; };
 
@@ -582,8 +582,8 @@ namespace TimeRegistrationAdmin.Schedule
                         // and name. If the branch is not in AllBranches, only the id is shown.
                         if (ti.BranchId != selectedBranch.Key)
                         {
-                            BranchRow gfz = AllBranches.Find(match);
-                            if (gfz != null)
+                            BranchRow itemBranch = AllBranches.Find(match);
+                            if (itemBranch != null)
                             {
                                 if (scheduleItem.Compensation)
                                 {
@@ -602,7 +602,7 @@ namespace TimeRegistrationAdmin.Schedule
                                     }
                                     else
                                     {                                        
-                                        ti.Text = ti.BranchId + " " + gfz.BraName;
+                                        ti.Text = ti.BranchId + " " + itemBranch.BraName;
                                     }
                                 }
                                 ti.ItemColor = Brushes.DarkGray;
@@ -711,12 +711,12 @@ namespace TimeRegistrationAdmin.Schedule
 
                     if (show)
                     {
-                        TimeSpan n = scheduleItem.EndDate - scheduleItem.StartDate;
+                        TimeSpan duration = scheduleItem.EndDate - scheduleItem.StartDate;
                         // A leave item is drawn as one tile per calendar day, from its start day
-                        // through n.Days more days, clipped to the view range. Example: Monday
-                        // 00:00 to Wednesday 18:00 gives n.Days = 2, so there are tiles on Monday,
+                        // through duration.Days more days, clipped to the view range. Example: Monday
+                        // 00:00 to Wednesday 18:00 gives duration.Days = 2, so there are tiles on Monday,
                         // Tuesday and Wednesday.
-                        for (int d = 0; d <= n.Days; d++)
+                        for (int d = 0; d <= duration.Days; d++)
                         {
                             if (scheduleItem.StartDate.AddDays(d) >= viewControl.ViewStart)
                             {
@@ -825,18 +825,18 @@ namespace TimeRegistrationAdmin.Schedule
                 {
                     ListViewItem ls = new ListViewItem(st.Name);
                     ls.Tag = st;
-                    decimal ghj = st.ScheduledHours - idealHours;
-                    ls.SubItems.Add("+" + ghj.ToString("F"));
+                    decimal overHours = st.ScheduledHours - idealHours;
+                    ls.SubItems.Add("+" + overHours.ToString("F"));
                     scheduledTimeListView.Items.Add(ls);
                 }
                 else
                 {
                     ListViewItem ls = new ListViewItem(st.Name);
                     ls.Tag = st;
-                    decimal ghj = idealHours - st.ScheduledHours;
-                    if (ghj != (decimal)0.0)
+                    decimal shortHours = idealHours - st.ScheduledHours;
+                    if (shortHours != 0m)
                     {
-                        ls.SubItems.Add(ghj.ToString("F"));
+                        ls.SubItems.Add(shortHours.ToString("F"));
                         availableListView.Items.Add(ls);
                     }
                 }
@@ -862,10 +862,10 @@ namespace TimeRegistrationAdmin.Schedule
 
             viewControl.Height = centerPanel.Height;
 
-            LoadingScheduleForm f1 = new LoadingScheduleForm();
-            f1.Location = new System.Drawing.Point(this.ParentForm.Left + (this.ParentForm.Width / 2) - (f1.Width / 2)+98, this.ParentForm.Top + 112);
-            f1.Show();
-            f1.BringToFront();
+            LoadingScheduleForm loadingForm = new LoadingScheduleForm();
+            loadingForm.Location = new System.Drawing.Point(this.ParentForm.Left + (this.ParentForm.Width / 2) - (loadingForm.Width / 2)+98, this.ParentForm.Top + 112);
+            loadingForm.Show();
+            loadingForm.BringToFront();
 
 
             centerPanel.Visible = false;
@@ -878,10 +878,10 @@ namespace TimeRegistrationAdmin.Schedule
 
   
             BranchRow[] branches = Server.GetBranches();
-            decimal currentBranch = 0;
+            decimal branchesDone = 0;
             foreach ( BranchRow row in branches )
             {
-                currentBranch ++;
+                branchesDone ++;
                 Panel p = new Panel();
                 p.Height = 100;
                 // The panel name is the BraId; ShowScheduleItem finds the panel by this key.
@@ -942,15 +942,15 @@ namespace TimeRegistrationAdmin.Schedule
                 }
                 // Decimal division keeps the fraction before the cast. Example: 3 of 8 branches is
                 // 37.5, so the progress shows 37.
-                decimal ready = (currentBranch / (decimal)branches.Length)*100;
-                f1.SetProgress((int)ready);
+                decimal percentDone = (branchesDone / branches.Length)*100;
+                loadingForm.SetProgress((int)percentDone);
                 
             }
-            ShowScheduledTime((decimal)1.0);
+            ShowScheduledTime(1m);
             
             infoPanel.Height = 75;
 
-            f1.Close();
+            loadingForm.Close();
             centerPanel.Visible = true;
             foreach(Control c in branchesWeekPanel.Controls)
             {
@@ -1002,7 +1002,7 @@ namespace TimeRegistrationAdmin.Schedule
             }
             
             scheduleItems = Server.GetScheduleViewByBranchAndDates(branchRow.BraId, branchWeekViewControl.ViewStart, branchWeekViewControl.ViewEnd);
-            List<BranchClassification> branchWeekClasification = Server.ViewClassificationByBranch(branchRow.BraId).ToList();
+            List<BranchClassification> branchWeekClassification = Server.ViewClassificationByBranch(branchRow.BraId).ToList();
             foreach (ScheduleItem scheduleItem in scheduleItems)
             {
                 bool newTimeItem = true ;
@@ -1036,15 +1036,13 @@ namespace TimeRegistrationAdmin.Schedule
                 if (newTimeItem)
                 {
                 
-                    Predicate<BranchRow> match2 = null;
-
-                    BranchClassification branchDayClassification = branchWeekClasification.Find(delegate(BranchClassification c) { return c.EmployeeTypeId == scheduleItem.EmtId && c.DayOfWeek == scheduleDayOfWeek; });
+                    BranchClassification branchDayClassification = branchWeekClassification.Find(delegate(BranchClassification c) { return c.EmployeeTypeId == scheduleItem.EmtId && c.DayOfWeek == scheduleDayOfWeek; });
 
                     if (branchDayClassification != null)
                     {
                         if (scheduleItem.Compensation == false)
                         {
-                            branchWeekClasification.Remove(branchDayClassification);
+                            branchWeekClassification.Remove(branchDayClassification);
                         }
 
                     }
@@ -1133,7 +1131,7 @@ namespace TimeRegistrationAdmin.Schedule
                             {
                                 // The branch name is looked up in AllBranches, which holds
                                 // every branch.
-                                ti.Text = ti.BranchId + " " + AllBranches.Find(match2 = delegate(BranchRow x) { return x.BraId == ti.BranchId; }).BraName;
+                                ti.Text = ti.BranchId + " " + AllBranches.Find(delegate(BranchRow x) { return x.BraId == ti.BranchId; }).BraName;
                             }
                         }
                         ti.ItemColor = System.Drawing.Brushes.DarkGray;
@@ -1144,7 +1142,7 @@ namespace TimeRegistrationAdmin.Schedule
                 }
             }
 
-            branchWeekViewControl.DayClassification = branchWeekClasification;
+            branchWeekViewControl.DayClassification = branchWeekClassification;
             // This is the service count, including items that grouping merged into another tile.
             return scheduleItems.Length;
 
@@ -1221,16 +1219,16 @@ namespace TimeRegistrationAdmin.Schedule
             switch (viewControl.View)
             {
                 case ScheduleViewType.Sparetime :
-                    AddSpareTimeForm f0 = new AddSpareTimeForm();
-                    f0.Server = Server;
-                    f0.Location = new System.Drawing.Point(this.ParentForm.Left + (this.ParentForm.Width / 2) - (f0.Width / 2), this.ParentForm.Top + 57);                    
-                    f0.BranchId = cbi.Key;
-                    f0.Height = 0;
-                    f0.session = ApplicationSession;
+                    AddSpareTimeForm spareTimeForm = new AddSpareTimeForm();
+                    spareTimeForm.Server = Server;
+                    spareTimeForm.Location = new System.Drawing.Point(this.ParentForm.Left + (this.ParentForm.Width / 2) - (spareTimeForm.Width / 2), this.ParentForm.Top + 57);                    
+                    spareTimeForm.BranchId = cbi.Key;
+                    spareTimeForm.Height = 0;
+                    spareTimeForm.session = ApplicationSession;
 
-                    f0.SetDate(DateTime.Now);
-                    f0.ResumeLayout();
-                    if (f0.ShowDialog() == DialogResult.OK)
+                    spareTimeForm.SetDate(DateTime.Now);
+                    spareTimeForm.ResumeLayout();
+                    if (spareTimeForm.ShowDialog() == DialogResult.OK)
                     {
                         LoadScheduleData();
                     }
@@ -1304,47 +1302,47 @@ namespace TimeRegistrationAdmin.Schedule
                             {
                                 case ShowPlan.Schema:
                                     {
-                                        AddScheduleItemSchemaForm f2 = new AddScheduleItemSchemaForm();
-                                        f2.Location = new System.Drawing.Point(this.ParentForm.Left + (this.ParentForm.Width / 2) - (f2.Width / 2), this.ParentForm.Top + 57);
-                                        f2.Server = Server;
-                                        f2.BranchId = cbi.Key;
-                                        f2.Height = 0;
-                                        f2.session = ApplicationSession;
-                                        f2.StartDate = viewControl.ViewStart;
+                                        AddScheduleItemSchemaForm schemaForm = new AddScheduleItemSchemaForm();
+                                        schemaForm.Location = new System.Drawing.Point(this.ParentForm.Left + (this.ParentForm.Width / 2) - (schemaForm.Width / 2), this.ParentForm.Top + 57);
+                                        schemaForm.Server = Server;
+                                        schemaForm.BranchId = cbi.Key;
+                                        schemaForm.Height = 0;
+                                        schemaForm.session = ApplicationSession;
+                                        schemaForm.StartDate = viewControl.ViewStart;
 
                                         // The schema form's result is not checked: the view
                                         // reloads either way.
-                                        f2.ShowDialog();
+                                        schemaForm.ShowDialog();
                                         LoadScheduleData();
                                         break;
                                     }
                                 case ShowPlan.Single:
                                     {
-                                        AddScheduleItemForm f1 = new AddScheduleItemForm();
-                                        f1.Location = new System.Drawing.Point(this.ParentForm.Left + (this.ParentForm.Width / 2) - (f1.Width / 2), this.ParentForm.Top + 57);
-                                        f1.Server = Server;
-                                        f1.BranchId = cbi.Key;
-                                        f1.Height = 0;
-                                        f1.ScheduleDate = viewControl.ViewStart;
-                                        f1.session = ApplicationSession;
+                                        AddScheduleItemForm singleItemForm = new AddScheduleItemForm();
+                                        singleItemForm.Location = new System.Drawing.Point(this.ParentForm.Left + (this.ParentForm.Width / 2) - (singleItemForm.Width / 2), this.ParentForm.Top + 57);
+                                        singleItemForm.Server = Server;
+                                        singleItemForm.BranchId = cbi.Key;
+                                        singleItemForm.Height = 0;
+                                        singleItemForm.ScheduleDate = viewControl.ViewStart;
+                                        singleItemForm.session = ApplicationSession;
                                         
                                         if (viewControl.View == ScheduleViewType.BranchWeek)
                                         {
-                                            f1.IsWeekView = true;
+                                            singleItemForm.IsWeekView = true;
                                         }
                                         
                                        
 
-                                        if (f1.ShowDialog() == DialogResult.OK)
+                                        if (singleItemForm.ShowDialog() == DialogResult.OK)
                                         {
                                             // update classification
 
-                                            if (f1.BranchId != cbi.Key)
+                                            if (singleItemForm.BranchId != cbi.Key)
                                             {
                                                 // selecteer biefilaat
                                                 foreach (ComboBoxItem cb in branchComboBox.Items)
                                                 {
-                                                    if (cb.Key == f1.BranchId)
+                                                    if (cb.Key == singleItemForm.BranchId)
                                                     {
                                                         branchComboBox.SelectedItem = cb;
                                                         break;
@@ -1413,32 +1411,32 @@ namespace TimeRegistrationAdmin.Schedule
             if (cbi.Key.Contains("AllBranches") && viewControl.View == ScheduleViewType.BranchWeek)
             {
                 // update
-                Panel pcontol = (Panel)branchesWeekPanel.Controls[oldbranch];
-                ViewControl vc = (ViewControl)pcontol.Controls[0];
-                vc.ClearTimeItems();
-                AddWeekItems(Server.GetBranchByBraId(oldbranch), vc);
-                vc.InitView();
+                Panel oldBranchPanel = (Panel)branchesWeekPanel.Controls[oldbranch];
+                ViewControl oldBranchViewControl = (ViewControl)oldBranchPanel.Controls[0];
+                oldBranchViewControl.ClearTimeItems();
+                AddWeekItems(Server.GetBranchByBraId(oldbranch), oldBranchViewControl);
+                oldBranchViewControl.InitView();
 
                 if (oldbranch != f.ScheduleItem.BraId)
                 {
                     if (branchesWeekPanel.Controls.ContainsKey(f.ScheduleItem.BraId))
                     {
-                        Panel ppcontol = (Panel)branchesWeekPanel.Controls[f.ScheduleItem.BraId];
-                        ViewControl vvc = (ViewControl)ppcontol.Controls[0];
+                        Panel newBranchPanel = (Panel)branchesWeekPanel.Controls[f.ScheduleItem.BraId];
+                        ViewControl newBranchViewControl = (ViewControl)newBranchPanel.Controls[0];
 
-                        vvc.ClearTimeItems();
-                        AddWeekItems(Server.GetBranchByBraId(f.ScheduleItem.BraId), vvc);
-                        vvc.InitView();
+                        newBranchViewControl.ClearTimeItems();
+                        AddWeekItems(Server.GetBranchByBraId(f.ScheduleItem.BraId), newBranchViewControl);
+                        newBranchViewControl.InitView();
 
-                        branchesWeekPanel.ScrollControlIntoView(ppcontol);
+                        branchesWeekPanel.ScrollControlIntoView(newBranchPanel);
                     }
                 }
                 else
                 {
-                    branchesWeekPanel.ScrollControlIntoView(pcontol);
+                    branchesWeekPanel.ScrollControlIntoView(oldBranchPanel);
                 }
                 ClearInfoPanel();
-                ShowScheduledTime((decimal)1.0);
+                ShowScheduledTime(1m);
             }
             else
             {
@@ -1496,8 +1494,8 @@ namespace TimeRegistrationAdmin.Schedule
                         // The end is moved back 1 minute so an item that starts exactly at this
                         // one's end is not counted. Example: 09:00–17:00 is checked against
                         // 09:00–16:59.
-                        ScheduleItem[] jhf = Server.GetViewByEmployeeAndDates(s.EmpId, s.StartDate, s.EndDate.AddMinutes(-1));
-                        if (jhf.Length == 0)
+                        ScheduleItem[] existingItems = Server.GetViewByEmployeeAndDates(s.EmpId, s.StartDate, s.EndDate.AddMinutes(-1));
+                        if (existingItems.Length == 0)
                         {
                             Server.AddScheduleItem(s, ApplicationSession.CurrentUser.Id);
                         }
@@ -1690,11 +1688,11 @@ namespace TimeRegistrationAdmin.Schedule
         {
             PanelPrint panelPrint = new PanelPrint();
 
-            PrintHeaderControl printer = new PrintHeaderControl();
+            PrintHeaderControl printHeader = new PrintHeaderControl();
             // ViewStart + 2 is inside the same Monday-started week, so this gives that week's
             // number.
-            printer.SetText("Rooster van week: " + DateEx.ISOWeekNumber(viewControl.ViewStart.AddDays(2)).ToString() + "    afgedrukt op: " + DateTime.Now.ToLongDateString());
-            panelPrint.AddControl(printer);
+            printHeader.SetText("Rooster van week: " + DateEx.ISOWeekNumber(viewControl.ViewStart.AddDays(2)).ToString() + "    afgedrukt op: " + DateTime.Now.ToLongDateString());
+            panelPrint.AddControl(printHeader);
 
             ComboBoxItem cbi = (ComboBoxItem)branchComboBox.SelectedItem;
             if (cbi.Key.Contains("AllBranches") && viewControl.View == ScheduleViewType.BranchWeek)
