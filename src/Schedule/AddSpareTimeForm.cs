@@ -46,16 +46,16 @@ namespace TimeRegistrationAdmin.Schedule
                     saveAllHours = false;
             }
 
-            foreach (CompactEmployee contract in Server.GetCompactEmployees())
+            foreach (CompactEmployee employee in Server.GetCompactEmployees())
             {
                 var comboBoxItem = new ComboBoxItem();
-                comboBoxItem.Text = contract.Name;
-                comboBoxItem.Key = contract.EmpId;
-                comboBoxItem.Tag = contract;
+                comboBoxItem.Text = employee.Name;
+                comboBoxItem.Key = employee.EmpId;
+                comboBoxItem.Tag = employee;
                 employeeComboBox.Items.Add(comboBoxItem);
 
                 if (employeeId != null)
-                    if (employeeId == contract.EmpId)
+                    if (employeeId == employee.EmpId)
                         employeeComboBox.SelectedItem = comboBoxItem;
             }
 
@@ -743,7 +743,7 @@ namespace TimeRegistrationAdmin.Schedule
                     var exceptions =
                         Server.GetDefaultScheduleExceptionsByEmployee(employeeId).ToList();
 
-                    var hours = Server.GetDefaultHoursByEmployee(employeeId).ToList();
+                    var defaultHours = Server.GetDefaultHoursByEmployee(employeeId).ToList();
 
                     Height = 500;
                     label9.Visible = true;
@@ -804,7 +804,7 @@ namespace TimeRegistrationAdmin.Schedule
                         // Without default hours for the employee, the day's hours are the sum of
                         // the matching schedule items. With default hours, these are summed
                         // instead, and the schedule supplies only the branch.
-                        if (hours.Count == 0)
+                        if (defaultHours.Count == 0)
                         {
                             foreach (var schemaItem in schemaItems)
                             {
@@ -831,7 +831,7 @@ namespace TimeRegistrationAdmin.Schedule
                         }
                         else
                         {
-                            foreach (var item in hours)
+                            foreach (var item in defaultHours)
                             {
                                 if (item.DayOfWeek == dayOfWeek)
                                 {
@@ -875,13 +875,13 @@ namespace TimeRegistrationAdmin.Schedule
 
                             // er is een filiaal gevonden, dan gaan we nog even controleren of er bij het filiaal op deze dag
                             // wellicht verlof is gepland
-                            decimal total_employees = 0;
-                            decimal hit_rate = 0;
+                            decimal employeeCount = 0;
+                            decimal leaveEntryCount = 0;
 
                             // Every branch employee's view is fetched for this day, so each listed
                             // day costs one server call per colleague.
                             var allEmployees = Server.GetCompactEmployeesByBranch(foundBranchId);
-                            total_employees = allEmployees.Length;
+                            employeeCount = allEmployees.Length;
 
                             // lijst hierin met verlofgevers
                             var employeeNames = new List<string>();
@@ -898,14 +898,14 @@ namespace TimeRegistrationAdmin.Schedule
                                         // This counts leave entries of type 2 or 3, one for each
                                         // entry. With 2 hits among 8 branch employees the tooltip
                                         // shows 25%.
-                                        hit_rate++;
+                                        leaveEntryCount++;
                                     }
                                 }
                             }
 
-                            if (hit_rate > 0 && total_employees > 0)
+                            if (leaveEntryCount > 0 && employeeCount > 0)
                             {
-                                var percentOutOfTotal = (hit_rate / total_employees) * 100;
+                                var percentOutOfTotal = (leaveEntryCount / employeeCount) * 100;
 
                                 if (percentOutOfTotal >= 0)
                                 {

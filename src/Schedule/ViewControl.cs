@@ -248,12 +248,12 @@ namespace TimeRegistrationAdmin.Schedule
                                 // Reads as (dayWidth / count) - 1. Example: dayWidth 61 with 3
                                 // slots gives 20 - 1 = 19, so X becomes 0, 19 and 38 in time
                                 // order.
-                                int width = dayWidth / list.Count() - 1;
-                                int item = 0;
-                                foreach (var result in list)
+                                int slotWidth = dayWidth / list.Count() - 1;
+                                int slotIndex = 0;
+                                foreach (var locationItem in list)
                                 {
-                                    result.X = width * item;
-                                    item++;
+                                    locationItem.X = slotWidth * slotIndex;
+                                    slotIndex++;
                                 }
                             }
                         }
@@ -265,11 +265,11 @@ namespace TimeRegistrationAdmin.Schedule
                         this.Height = 20 * employeeItemsControls.Count + contentTop;
                     }
 
-                    int width2 = 65;
+                    int itemWidth = 65;
 
-                    foreach (EmployeeItemControl item in employeeItemsControls)
+                    foreach (EmployeeItemControl employeeControl in employeeItemsControls)
                     {
-                        foreach (DictionaryEntry entry in item.TimeItemsHash)
+                        foreach (DictionaryEntry entry in employeeControl.TimeItemsHash)
                         {
                             List<TimeItem> items = (List<TimeItem>)entry.Value;
 
@@ -277,35 +277,35 @@ namespace TimeRegistrationAdmin.Schedule
                             {
                                 // Splits the day column between this employee's items on that day.
                                 // Example: 61 / 2 gives two items 30 px wide, side by side.
-                                width2 = dayWidth / items.Count;
+                                itemWidth = dayWidth / items.Count;
                             }
                             else
                             {
-                                width2 = dayWidth;
+                                itemWidth = dayWidth;
                             }
 
                             int itemN = 0;
                             // This new instance is only a source for the default Font given to
                             // every item.
-                            TimeItem timeItem = new TimeItem();
-                            foreach (TimeItem item2 in items)
+                            TimeItem fontSource = new TimeItem();
+                            foreach (TimeItem dayItem in items)
                             {
-                                item2.Font = timeItem.Font;
-                                item2.FullColor = true;
+                                dayItem.Font = fontSource.Font;
+                                dayItem.FullColor = true;
 
                                 // DayOfWeek gives Sunday as 0. Mapping it to 7 gives
                                 // Monday..Sunday as 1..7, which matches the TimeItemsHash keys and
                                 // the header names HeaderItem_0..6 (index dayOfWeek - 1).
-                                int dayOfWeek = (int)item2.date.DayOfWeek;
+                                int dayOfWeek = (int)dayItem.date.DayOfWeek;
                                 if (dayOfWeek == 0) dayOfWeek = 7;
 
                                 // A missing header or employee control throws here, and the catch
                                 // ends the whole layout pass.
                                 int x = Controls["HeaderItem_" + (dayOfWeek - 1).ToString()].Location.X;
-                                int y = Controls[item2.EmployeeId].Location.Y;
+                                int y = Controls[dayItem.EmployeeId].Location.Y;
 
-                                item2.Location = new Point(x + (width2 * itemN), y);
-                                item2.Size = new Size(width2, 20);
+                                dayItem.Location = new Point(x + (itemWidth * itemN), y);
+                                dayItem.Size = new Size(itemWidth, 20);
 
                                 itemN++;
                             }
@@ -315,48 +315,48 @@ namespace TimeRegistrationAdmin.Schedule
                 }
                 else if (view == ScheduleViewType.BranchMonth || view == ScheduleViewType.EmployeeMonth || view == ScheduleViewType.Sparetime)
                 {
-                    int weekHeightT = MINIMUM_WEEK_HEIGHT;
+                    int neededWeekHeight = MINIMUM_WEEK_HEIGHT;
                     if (timeItems.Count > 0)
                     {
                         // Counts items per DayOfYear. Only the busiest day decides the needed row
                         // height.
-                        Hashtable daysInWeek = new Hashtable();
+                        Hashtable itemsPerDay = new Hashtable();
                         foreach (TimeItem item in timeItems)
                         {
-                            if (!daysInWeek.ContainsKey(item.date.DayOfYear))
+                            if (!itemsPerDay.ContainsKey(item.date.DayOfYear))
                             {
-                                daysInWeek.Add(item.date.DayOfYear, 0);
+                                itemsPerDay.Add(item.date.DayOfYear, 0);
                             }
-                            int toAdd = (int)daysInWeek[item.date.DayOfYear];
-                            daysInWeek[item.date.DayOfYear] = toAdd + 1;
+                            int count = (int)itemsPerDay[item.date.DayOfYear];
+                            itemsPerDay[item.date.DayOfYear] = count + 1;
                         }
 
-                        int lastVal = 0;
+                        int mostItemsOnADay = 0;
 
-                        foreach (DictionaryEntry value in daysInWeek)
+                        foreach (DictionaryEntry entry in itemsPerDay)
                         {
-                            if ((int)value.Value > lastVal)
+                            if ((int)entry.Value > mostItemsOnADay)
                             {
-                                lastVal = (int)value.Value;
+                                mostItemsOnADay = (int)entry.Value;
                             }
                         }
                         // Takes the height of the first item as the height of every item. Example:
                         // 12 items on the busiest day at 20 px is 240 > 200, so each week row
                         // becomes 240 px.
-                        if ((lastVal * timeItems[0].Height) > weekHeightT)
+                        if ((mostItemsOnADay * timeItems[0].Height) > neededWeekHeight)
                         {
-                            weekHeightT = (lastVal * timeItems[0].Height);
+                            neededWeekHeight = (mostItemsOnADay * timeItems[0].Height);
                         }
                     }
 
                     // There are MonthWeeks week rows. Example: five rows, parent 800, contentTop 42
                     // gives 758 / 5 = 151 < 200. weekHeight becomes 200 and Height becomes
                     // 42 + 5 * 200 = 1042, taller than the parent.
-                    if ((Parent.Height - contentTop) / MonthWeeks < weekHeightT)
+                    if ((Parent.Height - contentTop) / MonthWeeks < neededWeekHeight)
                     {
-                        weekHeight = weekHeightT;
+                        weekHeight = neededWeekHeight;
 
-                        this.Height = contentTop + MonthWeeks * weekHeightT;
+                        this.Height = contentTop + MonthWeeks * neededWeekHeight;
                     }
                     else
                     {
@@ -450,9 +450,9 @@ namespace TimeRegistrationAdmin.Schedule
                         this.Controls.Add(headerItem);
 
 
-                        List<TimeItem> timeItems2 = timeItems.FindAll(delegate(TimeItem x) { return (x.DayOfWeek == dayn + 1); }); 
+                        List<TimeItem> dayTimeItems = timeItems.FindAll(delegate(TimeItem x) { return (x.DayOfWeek == dayn + 1); }); 
 
-                        foreach(TimeItem timeItem in timeItems2) {
+                        foreach(TimeItem timeItem in dayTimeItems) {
                             // Is er al een event geregistreerd op deze plaats
                             TimeLocationItem locationItem = timeLocationItems.Find(delegate(TimeLocationItem x) { return (x.DayOfWeek == timeItem.DayOfWeek && x.DateTime.TimeOfDay <= timeItem.date.AddHours(0.5).TimeOfDay && x.DateTime.TimeOfDay >= timeItem.date.AddHours(-0.5).TimeOfDay); });
 
@@ -462,10 +462,10 @@ namespace TimeRegistrationAdmin.Schedule
                             // yet.
                             if (locationItem == null && timeItem.date.Hour == 0) // Is er al een event geregistreerd voor deze dag
                             {
-                                List<TimeLocationItem> locationItem2 = timeLocationItems.FindAll(delegate(TimeLocationItem x) { return (x.DayOfWeek == timeItem.DayOfWeek); });
-                                if (locationItem2.Count > 0)
+                                List<TimeLocationItem> dayLocationItems = timeLocationItems.FindAll(delegate(TimeLocationItem x) { return (x.DayOfWeek == timeItem.DayOfWeek); });
+                                if (dayLocationItems.Count > 0)
                                 {
-                                    locationItem = locationItem2.First();
+                                    locationItem = dayLocationItems.First();
                                 }
                                 if (locationItem == null)
                                 {
@@ -488,7 +488,7 @@ namespace TimeRegistrationAdmin.Schedule
                     employeeItemsControls = new List<EmployeeItemControl>();
 
                     foreach(TimeItem timeItem in timeItems) {
-                        IEnumerable<EmployeeItemControl> list = employeeItemsControls.Where(delegate(EmployeeItemControl EmployeeItemControl) { return EmployeeItemControl.Name == timeItem.EmployeeId; });
+                        IEnumerable<EmployeeItemControl> list = employeeItemsControls.Where(delegate(EmployeeItemControl control) { return control.Name == timeItem.EmployeeId; });
                         
                         if (list.Count() == 0)
                         {
@@ -539,12 +539,12 @@ namespace TimeRegistrationAdmin.Schedule
                     employeeItemsControls.Sort();
                     #endregion
 
-                    int i2 = 0;
+                    int employeeRow = 0;
                     foreach (EmployeeItemControl item in employeeItemsControls)
                     {
                         item.Size = new Size(contentLeft - 1, 20);
-                        item.Location = new Point(0, contentTop + (i2 * 20));
-                        i2++;
+                        item.Location = new Point(0, contentTop + (employeeRow * 20));
+                        employeeRow++;
                     }
                     this.Controls.AddRange(employeeItemsControls.ToArray());
 
@@ -558,8 +558,8 @@ namespace TimeRegistrationAdmin.Schedule
                         EmployeeItemControl control = (EmployeeItemControl)Controls[timeItem.EmployeeId];
                         if (control != null)
                         {
-                            List<TimeItem> list3 = (List<TimeItem>)control.TimeItemsHash[dayOfWeek];
-                            list3.Add(timeItem);
+                            List<TimeItem> dayItems = (List<TimeItem>)control.TimeItemsHash[dayOfWeek];
+                            dayItems.Add(timeItem);
                         }
                     }
 
@@ -792,10 +792,10 @@ namespace TimeRegistrationAdmin.Schedule
             // ViewStart may fall in the previous month. Day 15 picks the month that is shown in
             // the title, and days of other months are drawn grey.
             DateTime middle = ViewStart.AddDays(15);
-            string everything = middle.ToString("Y");
+            string monthTitle = middle.ToString("Y");
             Font titleFont = new Font(Font.FontFamily, 13f, FontStyle.Bold);
-            var first = e.Graphics.MeasureString(everything, titleFont);
-            e.Graphics.DrawString(everything, titleFont, Brushes.Black, ((Width / 2) - (first.Width / 2)) + (contentLeft / 2), 0f);
+            var titleSize = e.Graphics.MeasureString(monthTitle, titleFont);
+            e.Graphics.DrawString(monthTitle, titleFont, Brushes.Black, ((Width / 2) - (titleSize.Width / 2)) + (contentLeft / 2), 0f);
             titleFont.Dispose();
 
             for (int i = 0; i < MonthWeeks; i++)
@@ -808,13 +808,13 @@ namespace TimeRegistrationAdmin.Schedule
                 }               
             }
 
-            Font titleFont2 = new Font(Font.FontFamily, 8.0f);
+            Font dayNameFont = new Font(Font.FontFamily, 8.0f);
             for (int dayn = 0; dayn < 7; dayn++)
             {
-                var tF = e.Graphics.MeasureString(Days[dayn], titleFont2);
-                e.Graphics.DrawString(Days[dayn], titleFont2, Brushes.Gray, contentLeft + ((dayn * dayWidth) + (dayWidth / 2) - (tF.Width / 2)), (contentTop - tF.Height - 2));
+                var dayNameSize = e.Graphics.MeasureString(Days[dayn], dayNameFont);
+                e.Graphics.DrawString(Days[dayn], dayNameFont, Brushes.Gray, contentLeft + ((dayn * dayWidth) + (dayWidth / 2) - (dayNameSize.Width / 2)), (contentTop - dayNameSize.Height - 2));
             }
-            titleFont2.Dispose();
+            dayNameFont.Dispose();
             #endregion
             DateTime start = ViewStart;
             #region lijnen
@@ -825,25 +825,25 @@ namespace TimeRegistrationAdmin.Schedule
             #endregion
 
             
-            Hashtable daysInWeek = new Hashtable();
-            Hashtable daysInWeek2 = new Hashtable();
+            Hashtable dayCellOrigins = new Hashtable();
+            Hashtable itemsPlacedPerDay = new Hashtable();
 
             int row = 0;
             int day = 0;
 
-            Font bold = new Font(Font.FontFamily, Font.Size - 1.0f);
+            Font dayNumberFont = new Font(Font.FontFamily, Font.Size - 1.0f);
 
-            for (int conti = 0; conti < 7 * MonthWeeks; conti++)
+            for (int dayOffset = 0; dayOffset < 7 * MonthWeeks; dayOffset++)
             {
-                string dayOfMonth = start.AddDays(conti).ToString("dd");
-                var mF = e.Graphics.MeasureString(dayOfMonth, bold);
+                string dayOfMonth = start.AddDays(dayOffset).ToString("dd");
+                var dayNumberSize = e.Graphics.MeasureString(dayOfMonth, dayNumberFont);
                 Brush colorBrush = Brushes.Black;
-                if (start.AddDays(conti).Month != middle.Month)
+                if (start.AddDays(dayOffset).Month != middle.Month)
                 {
                     colorBrush = Brushes.LightGray;
                 }
 
-                if (start.AddDays(conti).Date.ToShortDateString() == DateTime.Now.Date.ToShortDateString())
+                if (start.AddDays(dayOffset).Date.ToShortDateString() == DateTime.Now.Date.ToShortDateString())
                 {
                     using (Brush todayBrush = new SolidBrush(Color.FromArgb(233, 239, 248)))
                     {
@@ -855,12 +855,12 @@ namespace TimeRegistrationAdmin.Schedule
                 // the day number is right-aligned in its cell.
                 day++;
 
-                e.Graphics.DrawString(dayOfMonth, bold, colorBrush, (day * dayWidth) - mF.Width + contentLeft, (row * weekHeight) + contentTop + 1);
+                e.Graphics.DrawString(dayOfMonth, dayNumberFont, colorBrush, (day * dayWidth) - dayNumberSize.Width + contentLeft, (row * weekHeight) + contentTop + 1);
 
                 // 42 consecutive days never repeat a DayOfYear, so Add does not meet a duplicate
                 // key.
-                daysInWeek.Add(start.AddDays(conti).DayOfYear, new Point(contentLeft + (day - 1) * dayWidth, contentTop + (row * weekHeight)));
-                daysInWeek2.Add(start.AddDays(conti).DayOfYear, 0);
+                dayCellOrigins.Add(start.AddDays(dayOffset).DayOfYear, new Point(contentLeft + (day - 1) * dayWidth, contentTop + (row * weekHeight)));
+                itemsPlacedPerDay.Add(start.AddDays(dayOffset).DayOfYear, 0);
 
                 if (day == 7)
                 {
@@ -868,11 +868,11 @@ namespace TimeRegistrationAdmin.Schedule
                     WeekButton button = (WeekButton)Controls["WeekButton_" + row];
                     if (button != null)
                     {
-                        // When day reaches 7, conti - 3 is the Thursday of the row if ViewStart is
+                        // When day reaches 7, dayOffset - 3 is the Thursday of the row if ViewStart is
                         // a Monday. The ISO week of a Monday-to-Sunday week is the week of its
                         // Thursday.
-                        button.WeekNumber = DateEx.ISOWeekNumber(start.AddDays((conti - 3)));
-                        button.Date = start.AddDays(conti);
+                        button.WeekNumber = DateEx.ISOWeekNumber(start.AddDays((dayOffset - 3)));
+                        button.Date = start.AddDays(dayOffset);
                     }
 
                     e.Graphics.DrawLine(LinePen, contentLeft, (weekHeight * row) + contentTop, Width, (weekHeight * row) + contentTop);
@@ -880,26 +880,26 @@ namespace TimeRegistrationAdmin.Schedule
                     day = 0;
                 }
             }
-            bold.Dispose();
+            dayNumberFont.Dispose();
 
             // Tijd plaatsen
             foreach (TimeItem item in timeItems)
             {
                 item.Width = dayWidth - 15;
-                if (daysInWeek[item.date.DayOfYear] != null)
+                if (dayCellOrigins[item.date.DayOfYear] != null)
                 {
-                        Point point = (Point)daysInWeek[item.date.DayOfYear];
-                        int iter = (int)daysInWeek2[item.date.DayOfYear];
-                        item.Location = new Point(point.X + 1, point.Y + 1 + (iter * item.Height));
+                        Point point = (Point)dayCellOrigins[item.date.DayOfYear];
+                        int itemsAbove = (int)itemsPlacedPerDay[item.date.DayOfYear];
+                        item.Location = new Point(point.X + 1, point.Y + 1 + (itemsAbove * item.Height));
 
                         // An item that would start at or below the bottom of its cell is moved out
-                        // of view. Example: weekHeight 200 and height 20 hide the 11th item (iter
+                        // of view. Example: weekHeight 200 and height 20 hide the 11th item (itemsAbove
                         // 10).
-                        if ((iter * item.Height) >= weekHeight)
+                        if ((itemsAbove * item.Height) >= weekHeight)
                         {
                             item.Location = new Point(-500, -500);
                         }
-                        daysInWeek2[item.date.DayOfYear] = iter + 1;
+                        itemsPlacedPerDay[item.date.DayOfYear] = itemsAbove + 1;
                   
                 }
             }
