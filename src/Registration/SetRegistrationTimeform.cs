@@ -112,7 +112,7 @@ namespace TimeRegistrationAdmin.Registration
     {
       if (this.descriptionTextBox.Text.Length > 0)
       {
-        TimeRegistrationAdmin.TimeRegistrationService.RegistrationModification modification = new RegistrationModification();
+        RegistrationModification modification = new RegistrationModification();
         modification.Date = DateTime.Now;
         modification.Description = this.descriptionTextBox.Text;
         modification.User = this.Session.CurrentUser.Id;
